@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using AllProgrammic.WPF.DataForm;
+using xrxDcDct;
+
+namespace telsaTo
+{
+    /// <summary>
+    /// DataForm subclass with no members of its own; it behaves as the base form.
+    /// </summary>
+    public class CustomDataForm : DataForm
+    {
+        public CustomDataForm()
+        {
+        }
+
+    }
+}

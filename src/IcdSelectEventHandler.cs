@@ -1,0 +1,8 @@
+namespace telsaTo
+{
+    /// <summary>
+    /// Raised when a diagnosis code is selected.
+    /// </summary>
+    public delegate void IcdSelectEventHandler(object sender, IcdSelectEventArgs a);
+
+}

@@ -1,0 +1,24 @@
+using System.Web.DomainServices;
+using System.Web.DomainServices.LinqToEntities;
+using System.Web.DomainServices.Providers;
+using System.Web.DomainServices.EntityFramework;
+using telsaTo.DomainServices;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity;
+
+using System.Linq.Expressions;
+using System.Linq.Dynamic;
+
+namespace telsaTo
+{
+    /// <summary>
+    /// ICD code with a flag telling whether it is already in the local list.
+    /// </summary>
+    public class SimpleIcdCode
+    {
+        public bool IsInLocalList { get; set; }
+        public string IcdName { get; set; }
+        public string IcdDesc { get; set; }
+        public string IcdClass { get; set; }
+    }
+}
