@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.DomainServices.Client;
 using System.Windows.Navigation;
 using System.Diagnostics;
 using System.Windows.Controls.Primitives;

@@ -5,4 +5,7 @@ namespace telsaTo
     /// </summary>
     public delegate void IcdSelectEventHandler(object sender, IcdSelectEventArgs a);
 
+    public class IcdSelectEventArgs : System.EventArgs
+    {
+    }
 }

@@ -9,7 +9,6 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Collections.ObjectModel;
 using telsaTo.Helpers;
-using AllProgrammic.Common;
 using talriraSys;
 using talriraSysUsers;
 using talriraGlb;

@@ -9,7 +9,6 @@ using telsaTo.MedicationLibrary;
 using Microsoft.Windows.Controls;
 using telsaTo.RXServiceReference;
 using Microsoft.Win32;
-using AllProgrammic.Windows.Forms;
 using talriraReporting;
 using talriraSys;
 using talriraCm_ConnStr;

@@ -16,8 +16,6 @@ using talriraCm_ConnStr;
 
 namespace telsaTo
 {
-    public delegate void PharmacyRequestListRefreshEventHandler(object sender, PharmacyRequestListRefreshEventArgs args);
-
     public partial class PharmacyRequestsView : UserControl
     {
         #region "Private Variables"

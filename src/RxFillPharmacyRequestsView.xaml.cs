@@ -9,7 +9,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.ServiceModel;
 using telsaTo.RXServiceReference;
-using Microsoft.Windows.Controls.Primitives;
 using System.Windows.Media.TextFormatting;
 using telsaTo.MedicationLibrary;
 using System.ComponentModel.Design;
@@ -18,7 +17,6 @@ using talriraIdSrch;
 
 using System.Windows.Threading;
 
-using telsaTo.PtService;
 using talriraGlb;
 using talriraDcDctSrch;
 using talriraPtSrch;

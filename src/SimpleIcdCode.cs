@@ -1,8 +1,3 @@
-using System.Web.DomainServices;
-using System.Web.DomainServices.LinqToEntities;
-using System.Web.DomainServices.Providers;
-using System.Web.DomainServices.EntityFramework;
-using telsaTo.DomainServices;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity;
 
