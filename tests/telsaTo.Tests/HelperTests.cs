@@ -24,5 +24,15 @@ namespace telsaTo.Tests
             Assert.Equal(string.Empty, Helper.TryFindingQtyQualifierFromMedicationName(Qualifiers(), "Capsule"));
             Assert.Equal(string.Empty, Helper.TryFindingQtyQualifierFromMedicationName(Qualifiers(), null));
         }
+
+        [Fact]
+        public void ServiceLevelListsEachServiceFromTheHighestBitDown()
+        {
+            Assert.Equal("This pharmacy supports the following: \n\rControlled Substance (EPCS)\n\rRefill\n\rNew Rx",
+                Helper.CovertSS_BitFlag(2048 + 2 + 1));
+            Assert.Equal("This pharmacy supports the following: ", Helper.CovertSS_BitFlag(128));
+            Assert.Equal("This pharmacy does not support electronic prescription", Helper.CovertSS_BitFlag(0));
+            Assert.Equal("Could not generate the list of service levels supported by this pharmacy", Helper.CovertSS_BitFlag(4096));
+        }
     }
 }
