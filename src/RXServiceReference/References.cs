@@ -151,6 +151,30 @@ namespace telsaTo.RXServiceReference {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> WrittenDateField;
 
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DEANoField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NADEANoField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NoteFromPharmacyField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PharmacyRequestResponseNoteField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RXChangeDrugUseEvaluationField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RXChangeRequestTypeField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> RXChangeRequestedDateTimeField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UserIdField;
+
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
 
@@ -784,6 +808,110 @@ namespace telsaTo.RXServiceReference {
                 if ((this.WrittenDateField.Equals(value) != true)) {
                     this.WrittenDateField = value;
                     this.RaisePropertyChanged("WrittenDate");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DEANo {
+            get {
+                return this.DEANoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DEANoField, value) != true)) {
+                    this.DEANoField = value;
+                    this.RaisePropertyChanged("DEANo");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NADEANo {
+            get {
+                return this.NADEANoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NADEANoField, value) != true)) {
+                    this.NADEANoField = value;
+                    this.RaisePropertyChanged("NADEANo");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NoteFromPharmacy {
+            get {
+                return this.NoteFromPharmacyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NoteFromPharmacyField, value) != true)) {
+                    this.NoteFromPharmacyField = value;
+                    this.RaisePropertyChanged("NoteFromPharmacy");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PharmacyRequestResponseNote {
+            get {
+                return this.PharmacyRequestResponseNoteField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PharmacyRequestResponseNoteField, value) != true)) {
+                    this.PharmacyRequestResponseNoteField = value;
+                    this.RaisePropertyChanged("PharmacyRequestResponseNote");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RXChangeDrugUseEvaluation {
+            get {
+                return this.RXChangeDrugUseEvaluationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RXChangeDrugUseEvaluationField, value) != true)) {
+                    this.RXChangeDrugUseEvaluationField = value;
+                    this.RaisePropertyChanged("RXChangeDrugUseEvaluation");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RXChangeRequestType {
+            get {
+                return this.RXChangeRequestTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RXChangeRequestTypeField, value) != true)) {
+                    this.RXChangeRequestTypeField = value;
+                    this.RaisePropertyChanged("RXChangeRequestType");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> RXChangeRequestedDateTime {
+            get {
+                return this.RXChangeRequestedDateTimeField;
+            }
+            set {
+                if ((this.RXChangeRequestedDateTimeField.Equals(value) != true)) {
+                    this.RXChangeRequestedDateTimeField = value;
+                    this.RaisePropertyChanged("RXChangeRequestedDateTime");
+                }
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserId {
+            get {
+                return this.UserIdField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserIdField, value) != true)) {
+                    this.UserIdField = value;
+                    this.RaisePropertyChanged("UserId");
                 }
             }
         }

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using System.ServiceModel.DomainServices.Client;
 using Microsoft.Windows.Controls;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
