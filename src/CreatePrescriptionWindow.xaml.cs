@@ -13,14 +13,14 @@ namespace telsaTo
         string _companyId = string.Empty;
         string _userId;
         string _fclId;
-        PharmacyRequestMinimum _medToCopyFrom = null;
+        RXServiceReference.PharmacyRequestMinimum _medToCopyFrom = null;
         /// <summary>
         /// The prescription date is taken once, when this window is created, not when the editor
         /// opens.
         /// </summary>
         DateTime _prescriptionDate = talriraSys.Sys.getDate();
 
-        public CreatePrescriptionWindow(PharmacyRequestMinimum medToCopyFrom,string userId)
+        public CreatePrescriptionWindow(RXServiceReference.PharmacyRequestMinimum medToCopyFrom,string userId)
         {
             _medToCopyFrom = medToCopyFrom;
             _userId = userId;

@@ -453,12 +453,12 @@ namespace telsaTo
       return result;
     }
 
-    public DoctorContactInfo TransferPharmacyRequest(Guid medRecNo, string transferToDctId)
+    public RXServiceReference.DoctorContactInfo TransferPharmacyRequest(Guid medRecNo, string transferToDctId)
     {
       _conn = null;
       _conn = new EntityConnectionHelper();
 
-      DoctorContactInfo result;
+      RXServiceReference.DoctorContactInfo result;
 
       try
       {
@@ -506,7 +506,7 @@ namespace telsaTo
           // change in the same save.
           _conn._context.SaveChanges();
 
-          result = new DoctorContactInfo();
+          result = new RXServiceReference.DoctorContactInfo();
           result.DctId = transferDoctor.DctId;
           result.FullName = transferDoctor.DctName;
           result.Phone = transferDoctor.Phone;
@@ -969,7 +969,7 @@ namespace telsaTo
 
     }
 
-    public PharmacyRequestMinimum[] GetRXChangeRefPrescriptions(string dctId, string patId)
+    public RXServiceReference.PharmacyRequestMinimum[] GetRXChangeRefPrescriptions(string dctId, string patId)
     {
       RXRequestManager requestManager = new RXRequestManager();
       return requestManager.GetRXChangeRefPrescriptions(dctId, patId);
@@ -1042,7 +1042,7 @@ namespace telsaTo
       return requestManager.GetHistoryPharmacyRequests(from, to);
     }
 
-    public PharmacyRequestMinimum[] GetPharmacyRequestsByPrescription(Guid medRecNo)
+    public RXServiceReference.PharmacyRequestMinimum[] GetPharmacyRequestsByPrescription(Guid medRecNo)
     {
       RXRequestManager requestManager = new RXRequestManager();
       return requestManager.GetPharmacyRequestsByPrescription(medRecNo);

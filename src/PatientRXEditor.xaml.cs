@@ -61,7 +61,7 @@ namespace telsaTo
         /// request fields from it, Load skips the pending-refill check, and a completed send closes
         /// the window.
         /// </summary>
-        private PharmacyRequestMinimum _medToCopyPharmacyInfoFrom = null;
+        private RXServiceReference.PharmacyRequestMinimum _medToCopyPharmacyInfoFrom = null;
         /// <summary>
         /// Formulary tab of the row whose details are open. Eligibility replies write their texts
         /// here.
@@ -485,7 +485,7 @@ namespace telsaTo
         /// since it reads _patId, _dctId and _prescriptionDate and then overwrites the header with
         /// the pharmacy's patient data.
         /// </summary>
-        public void SetupNewMedicationForFollowUp(PharmacyRequestMinimum medToCopyFrom)
+        public void SetupNewMedicationForFollowUp(RXServiceReference.PharmacyRequestMinimum medToCopyFrom)
         {
             _medToCopyPharmacyInfoFrom = medToCopyFrom;
             _usePharmacyPatientInfo = true;

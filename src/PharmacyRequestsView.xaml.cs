@@ -357,7 +357,7 @@ namespace telsaTo
             return list;
         }
 
-        private void _rxService_TransferPharmacyRequestCompleted(MedicationLibrary.DoctorContactInfo result)
+        private void _rxService_TransferPharmacyRequestCompleted(RXServiceReference.DoctorContactInfo result)
         {
             if (result != null)
             {
@@ -730,7 +730,7 @@ namespace telsaTo
 
             if (container != null && container.Doctor != null)
             {
-                MedicationLibrary.DoctorContactInfo returnInfo = rxHelper.TransferPharmacyRequest(container.RequestMedication.MedRecNo, DctSearch.DctId);
+                RXServiceReference.DoctorContactInfo returnInfo = rxHelper.TransferPharmacyRequest(container.RequestMedication.MedRecNo, DctSearch.DctId);
                 _rxService_TransferPharmacyRequestCompleted(returnInfo);
             }
         }

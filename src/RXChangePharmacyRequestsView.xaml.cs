@@ -155,7 +155,7 @@ namespace telsaTo
         /// </summary>
         private BackgroundWorker bw = new BackgroundWorker();
         private BackgroundWorker bw2 = new BackgroundWorker();
-        private MedicationLibrary.PharmacyRequestMinimum[] _pharReqRefs = null;
+        private RXServiceReference.PharmacyRequestMinimum[] _pharReqRefs = null;
         private MedicationLibrary.PharmacyRequestContainer[] _pharReqContainer = null;
         private talriraRxCOO_FromPharmacy[] _cooS = null;
         private string _delphiDctId = string.Empty;
@@ -267,7 +267,7 @@ namespace telsaTo
         #region Local Events Implementation
         private void gridPharmacyRequestsRef_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            var _parentRef = gridPharmacyRequestsRef.SelectedItem as MedicationLibrary.PharmacyRequestMinimum;
+            var _parentRef = gridPharmacyRequestsRef.SelectedItem as RXServiceReference.PharmacyRequestMinimum;
             // Clearing the reference grid's ItemsSource also clears its selection and raises this
             // event with no item, which the null check skips.
             if (_parentRef != null)
@@ -392,7 +392,7 @@ namespace telsaTo
             return _medList;
         }
 
-        private void _rxService_TransferPharmacyRequestCompleted(MedicationLibrary.DoctorContactInfo result)
+        private void _rxService_TransferPharmacyRequestCompleted(RXServiceReference.DoctorContactInfo result)
         {
             if (result != null)
             {
@@ -696,7 +696,7 @@ namespace telsaTo
                 // doctor picked in DctSearch.
                 if (_container.Doctor != null)
                 {
-                    MedicationLibrary.DoctorContactInfo result = rxHelper.TransferPharmacyRequest(_container.RequestMedication.MedRecNo, DctSearch.DctId);
+                    RXServiceReference.DoctorContactInfo result = rxHelper.TransferPharmacyRequest(_container.RequestMedication.MedRecNo, DctSearch.DctId);
                     _rxService_TransferPharmacyRequestCompleted(result);
                 }
             }

@@ -6,7 +6,7 @@ namespace telsaTo.RXServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PharmacyRequestMinimum", Namespace="http://schemas.datacontract.org/2004/07/talrira.Lib.Silverlight.Web")]
     [System.SerializableAttribute()]
-    public class PharmacyRequestMinimum : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class PharmacyRequestMinimum : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<short> DEAScheduleClassField;
 
@@ -933,7 +933,7 @@ namespace telsaTo.RXServiceReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DrugInfoMonoGraphText", Namespace="http://schemas.datacontract.org/2004/07/talrira.Lib.Silverlight.Web")]
     [System.SerializableAttribute()]
-    public class DrugInfoMonoGraphText : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class DrugInfoMonoGraphText : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private decimal FBGCN_SEQNOField;
 

@@ -1777,4 +1777,41 @@ namespace telsaTo.RXServiceReference {
             }
         }
     }
+
+    public partial class MED_LookupContainer {
+        /// <summary>
+        /// The first NDC is treated as the main one; the result is empty when the list is null or
+        /// empty.
+        /// </summary>
+        public string NDCCodeMain {
+            get {
+                if (NDCCodes != null && NDCCodes.Count > 0)
+                    return NDCCodes[0];
+                else
+                    return string.Empty;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Equality compares only MedicationName, so interactions from different drugs with the same
+    /// name count as duplicates in Distinct or Contains.
+    /// </summary>
+    public partial class DrugToDrugMonoGraphText : System.IEquatable<DrugToDrugMonoGraphText> {
+        /// <summary>
+        /// Does not override GetHashCode, so hash-based collections still use reference hashing.
+        /// </summary>
+        public bool Equals(DrugToDrugMonoGraphText other) {
+            return this.MedicationName == other.MedicationName;
+        }
+    }
+
+    public partial class DrugInfoMonoGraphText : System.IEquatable<DrugInfoMonoGraphText> {
+        /// <summary>
+        /// Equal whenever FBGCN_SEQNO matches, whatever the name or FBMedId.
+        /// </summary>
+        public bool Equals(DrugInfoMonoGraphText other) {
+            return this.FBGCN_SEQNO == other.FBGCN_SEQNO;
+        }
+    }
 }
