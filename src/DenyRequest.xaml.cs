@@ -1,4 +1,5 @@
 using telsaTo.MedicationLibrary;
+using PharmacyRequestContainer = telsaTo.MedicationLibrary.PharmacyRequestContainer;
 using telsaTo.RXServiceReference;
 using System;
 using System.Collections.Generic;

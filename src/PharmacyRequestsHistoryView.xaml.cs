@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using telsaTo.MedicationLibrary;
+using PharmacyRequestContainer = telsaTo.MedicationLibrary.PharmacyRequestContainer;
 using telsaTo.RXServiceReference;
 using talriraSys;
 using System.ComponentModel;

@@ -8,6 +8,7 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using telsaTo.RXServiceReference;
 using telsaTo.MedicationLibrary;
+using PharmacyRequestContainer = telsaTo.MedicationLibrary.PharmacyRequestContainer;
 
 namespace telsaTo
 {

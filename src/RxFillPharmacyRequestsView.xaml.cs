@@ -12,6 +12,7 @@ using telsaTo.RXServiceReference;
 using Microsoft.Windows.Controls.Primitives;
 using System.Windows.Media.TextFormatting;
 using telsaTo.MedicationLibrary;
+using PharmacyRequestContainer = telsaTo.MedicationLibrary.PharmacyRequestContainer;
 using System.ComponentModel.Design;
 
 using talriraIdSrch;
