@@ -355,7 +355,7 @@ namespace telsaTo
             return list;
         }
 
-        private void _rxService_TransferPharmacyRequestCompleted(MedicationLibrary.DoctorContactInfo result)
+        private void _rxService_TransferPharmacyRequestCompleted(RXServiceReference.DoctorContactInfo result)
         {
             if (result != null)
             {
@@ -728,7 +728,7 @@ namespace telsaTo
 
             if (container != null && container.Doctor != null)
             {
-                MedicationLibrary.DoctorContactInfo returnInfo = rxHelper.TransferPharmacyRequest(container.RequestMedication.MedRecNo, DctSearch.DctId);
+                RXServiceReference.DoctorContactInfo returnInfo = rxHelper.TransferPharmacyRequest(container.RequestMedication.MedRecNo, DctSearch.DctId);
                 _rxService_TransferPharmacyRequestCompleted(returnInfo);
             }
         }

@@ -11,6 +11,7 @@ using System.ServiceModel;
 using telsaTo.RXServiceReference;
 using System.Windows.Media.TextFormatting;
 using telsaTo.MedicationLibrary;
+using PharmacyRequestContainer = telsaTo.MedicationLibrary.PharmacyRequestContainer;
 using System.ComponentModel.Design;
 
 using talriraIdSrch;
