@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using AllProgrammic.WPF.DataForm;
-using xrxDcDct;
+using talriraDcDct;
 
 namespace telsaTo
 {

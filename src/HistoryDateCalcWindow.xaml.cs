@@ -3,12 +3,12 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using xrxDcDctSrch;
-using xrxGlb;
-using xrxIdSrch;
-using xrxPtSrch;
-using xrxSys;
-using xrxDcDct;
+using talriraDcDctSrch;
+using talriraGlb;
+using talriraIdSrch;
+using talriraPtSrch;
+using talriraSys;
+using talriraDcDct;
 
 #endregion
 

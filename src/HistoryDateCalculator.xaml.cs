@@ -3,12 +3,12 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using xrxDcDctSrch;
-using xrxGlb;
-using xrxPtSrch;
-using xrxSys;
+using talriraDcDctSrch;
+using talriraGlb;
+using talriraPtSrch;
+using talriraSys;
 using System.Timers;
-using xrxIdSrch;
+using talriraIdSrch;
 
 #endregion
 

@@ -3,11 +3,11 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using xrxDcDctSrch;
-using xrxGlb;
-using xrxPtSrch;
-using xrxIdSrch;
-using xrxSys;
+using talriraDcDctSrch;
+using talriraGlb;
+using talriraPtSrch;
+using talriraIdSrch;
+using talriraSys;
 
 #endregion
 

@@ -6,8 +6,8 @@ namespace telsaTo
 {
     public partial class NewRXConfirmationWindow : Window
     {
-        public NewRXConfirmationWindow(xrxDct dctInfo, xrxPat patInfo, xrxPharmacy pharmacyInfo,
-            xrxEhr_SS_Eligibility eligibleBenefit, xrxEhr_Medication[] medications, DateTime prescriptionDate)
+        public NewRXConfirmationWindow(talriraDct dctInfo, talriraPat patInfo, talriraPharmacy pharmacyInfo,
+            talriraEhr_SS_Eligibility eligibleBenefit, talriraEhr_Medication[] medications, DateTime prescriptionDate)
         {
             InitializeComponent();
             this.ucRXInformation.SetParams(dctInfo, patInfo, pharmacyInfo, eligibleBenefit, medications, prescriptionDate);
@@ -15,10 +15,10 @@ namespace telsaTo
 
         /// <summary>
         /// Same as the other constructor, but takes the patient's details as separate strings
-        /// instead of an xrxPat.
+        /// instead of an talriraPat.
         /// </summary>
-        public NewRXConfirmationWindow(xrxDct dctInfo, xrxPharmacy pharmacyInfo,
-            xrxEhr_SS_Eligibility eligibleBenefit, xrxEhr_Medication[] medications, DateTime prescriptionDate, 
+        public NewRXConfirmationWindow(talriraDct dctInfo, talriraPharmacy pharmacyInfo,
+            talriraEhr_SS_Eligibility eligibleBenefit, talriraEhr_Medication[] medications, DateTime prescriptionDate, 
             string patId, string patName, string patFullAddress, string patDOB, string patGender, string patPhone)
         {
             InitializeComponent();

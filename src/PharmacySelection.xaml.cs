@@ -58,7 +58,7 @@ namespace telsaTo
         /// A new model object is built on every read, so two reads never return the same instance.
         /// In Extended selection mode, only the grid's primary SelectedItem is returned.
         /// </summary>
-        public EntityLib.talriraPharmacy SelectedPharmacy
+        public talriraPharmacy SelectedPharmacy
         {
             get
             {
@@ -66,7 +66,7 @@ namespace telsaTo
                 // of converting anything.
                 PharmacyExtension pharEs = gridPharmacy.SelectedItem as PharmacyExtension;
                 if (pharEs != null)
-                    return new EntityLib.EntityConverter().LibPharmacyToModelPharmacy(pharEs.Pharmacy);
+                    return new EntityConverter().LibPharmacyToModelPharmacy(pharEs.Pharmacy);
                 else
                     return null;
             }
@@ -120,7 +120,7 @@ namespace telsaTo
             {
                 _conn = new EntityConnectionHelper();
 
-                EntityLib.talriraPat p = _conn._context.talriraPats.Where(o => o.PatId == patId).FirstOrDefault();
+                talriraPat p = _conn._context.talriraPats.Where(o => o.PatId == patId).FirstOrDefault();
                 if (p != null)
                 {
                     // Dashes and spaces are removed, and the zip is cut to its first five digits.
@@ -378,7 +378,7 @@ namespace telsaTo
                 {
                     if (checkBoxPatPharmacy.IsChecked == true)
                     {
-                        talriraPatPharmacy[] patPhas = _conn._context.talriraPatPharmacies.Where(c => c.PatId == patId).ToArray<EntityLib.talriraPatPharmacy>();
+                        talriraPatPharmacy[] patPhas = _conn._context.talriraPatPharmacies.Where(c => c.PatId == patId).ToArray<talriraPatPharmacy>();
                         pharmacies = patPhas.Where(patPharmacy => patPharmacy.PatId == patId).Select(patPharmacy =>
                             {
                                 PharmacyExtension _pharmacyExtension = new PharmacyExtension();
@@ -397,8 +397,8 @@ namespace telsaTo
                 {
                     if (checkBoxPatMailOrder.IsChecked == true)
                     {
-                        talriraEhr_SS_Eligibility[] eligibilities = _conn._context.talriraEhr_SS_Eligibility.Where(c => c.PatId == patId && !string.IsNullOrEmpty(c.MailOrderBenefitId)).ToArray<EntityLib.talriraEhr_SS_Eligibility>();
-                        foreach (EntityLib.talriraEhr_SS_Eligibility eligibility in eligibilities)
+                        talriraEhr_SS_Eligibility[] eligibilities = _conn._context.talriraEhr_SS_Eligibility.Where(c => c.PatId == patId && !string.IsNullOrEmpty(c.MailOrderBenefitId)).ToArray<talriraEhr_SS_Eligibility>();
+                        foreach (talriraEhr_SS_Eligibility eligibility in eligibilities)
                         {
                             // A mail-order benefit is skipped when its id matches the NCPDPID of a
                             // saved patient pharmacy. This keeps one pharmacy from being listed

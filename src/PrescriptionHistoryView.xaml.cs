@@ -16,9 +16,9 @@ using System.Windows.Media.Animation;
 using telsaTo.MedicationLibrary;
 using telsaTo.RXServiceReference;
 using telsaTo;
-using xrxSysUsers;
-using xrxPt;
-using xrxSys;
+using talriraSysUsers;
+using talriraPt;
+using talriraSys;
 
 namespace telsaTo
 {
@@ -50,7 +50,7 @@ namespace telsaTo
         private string _dctId = string.Empty;
         private string _userId = string.Empty;
         private string _fclId = string.Empty;
-        private string _companyId = xrxGlb.Glb.CompanyId;
+        private string _companyId = talriraGlb.Glb.CompanyId;
 
         public PrescriptionHistoryView()
         {
@@ -66,16 +66,16 @@ namespace telsaTo
             SetupDefaultSearchDateRanges();
             // The logged-in user's doctor and facility are defaults. The DctId and FclId setters
             // can replace them afterwards.
-            if (string.IsNullOrEmpty(_dctId)) _dctId = xrxSysUsers.User.DctId;
-            if (string.IsNullOrEmpty(_fclId)) _fclId = xrxSysUsers.User.FclId;
+            if (string.IsNullOrEmpty(_dctId)) _dctId = talriraSysUsers.User.DctId;
+            if (string.IsNullOrEmpty(_fclId)) _fclId = talriraSysUsers.User.FclId;
 
             _rxService = new WpfRxServiceClient();
             _rxService.GeneratePrescriptionPrintCompleted += new EventHandler<GeneratePrescriptionPrintCompletedEventArgs>(_rxService_GeneratePrescriptionPrintCompleted);
             _rxService.GeneratePatientActiveMedicationsPrintCompleted += new EventHandler<GeneratePatientActiveMedicationsPrintCompletedEventArgs>(_rxService_GeneratePatientActiveMedicationsPrintCompleted);
             _rxService.CancelPrescriptionCompleted += new EventHandler<CancelPrescriptionCompletedEventArgs>(_rxService_CancelPrescriptionCompleted);
 
-            // When xrxGlb.Glb.IsLanririo() is true the single-prescription Print button is hidden.
-            if (xrxGlb.Glb.IsLanririo())btnPrintMedHistory.Visibility = System.Windows.Visibility.Collapsed;
+            // When talriraGlb.Glb.IsLanririo() is true the single-prescription Print button is hidden.
+            if (talriraGlb.Glb.IsLanririo())btnPrintMedHistory.Visibility = System.Windows.Visibility.Collapsed;
 
         }
         public string PatId
@@ -205,7 +205,7 @@ namespace telsaTo
                     var queryFristSnomed = cqmHelper.GetEhrSnomed(patId, DateOfVisit.Value, "428191000124101");//Medication Reconciliation: Currently active medications (finding)
                     if (queryFristSnomed != null)
                     {
-                        List<xrxEhr_Results> ehrsnomedresults = cqmHelper.GetEhrResults(queryFristSnomed.RecNo);//Medication Reconciliation: Currently active medications (finding)
+                        List<talriraEhr_Results> ehrsnomedresults = cqmHelper.GetEhrResults(queryFristSnomed.RecNo);//Medication Reconciliation: Currently active medications (finding)
                         if (ehrsnomedresults != null && ehrsnomedresults.Count > 0 &&
                             ehrsnomedresults.Any(c => c.Code == "397745006" && (c.IsReasonCode == true))//Medical Contraindication (finding)
                             )
@@ -465,7 +465,7 @@ namespace telsaTo
             {
                 if (selected.Medication != null)
                 {
-                    List<xrxEhr_Medication> meds = new List<xrxEhr_Medication>();
+                    List<talriraEhr_Medication> meds = new List<talriraEhr_Medication>();
                     meds.Add(selected.Medication);
                     // Missing patient or doctor ids are taken from the record and kept in the
                     // fields for later actions.
@@ -624,7 +624,7 @@ namespace telsaTo
             // reloads only when the window reports that a refresh is needed.
             if (frm.DialogResult.Value)
             {
-                xrxEhr_Medication editedMedication = frm.EditingMedication;
+                talriraEhr_Medication editedMedication = frm.EditingMedication;
                 if (editedMedication != null)
                 {
                     // A record with RecNo Guid.Empty has not been saved yet and is treated as an
@@ -667,7 +667,7 @@ namespace telsaTo
             MedicationHistoryEditWindow frm = sender as MedicationHistoryEditWindow;
             if (frm.DialogResult.Value)
             {
-                xrxEhr_Medication editedMedication = frm.EditingMedication;
+                talriraEhr_Medication editedMedication = frm.EditingMedication;
                 if (editedMedication != null)
                 {
                     if (editedMedication.RecNo == Guid.Empty) _isAddingNewHistory = true;
@@ -719,13 +719,13 @@ namespace telsaTo
             _defaultPatId = _patId;
             if (!string.IsNullOrEmpty(_defaultPatId))
             {
-                IEnumerable<xrxEhr_Medication> selections = GetPatientActiveMedications(_defaultPatId);
+                IEnumerable<talriraEhr_Medication> selections = GetPatientActiveMedications(_defaultPatId);
 
                 // Count() runs the query once, and the print window enumerates it again.
                 if (selections.Count() > 0)
                 {
                     ObservableCollection<Guid> recordNosForUpdate = new ObservableCollection<Guid>();
-                    foreach (xrxEhr_Medication medication in selections) recordNosForUpdate.Add(medication.RecNo);
+                    foreach (talriraEhr_Medication medication in selections) recordNosForUpdate.Add(medication.RecNo);
                     Views.RX.MedicationPrint print = new Views.RX.MedicationPrint(_dctId,_defaultPatId, selections, this._fclId);
                     print.ShowDialog();
                 }
@@ -733,7 +733,7 @@ namespace telsaTo
             else MessageBox.Show("Please select a patient to print.");
           
         }
-        public IEnumerable<xrxEhr_Medication> GetPatientActiveMedications(string patId)
+        public IEnumerable<talriraEhr_Medication> GetPatientActiveMedications(string patId)
         {
             _conn = new EntityConnectionHelper();
             // The query is deferred and runs each time it is enumerated. Rows must be undeleted
@@ -741,7 +741,7 @@ namespace telsaTo
             // IsPharmacyRequest null, or be a Refill with a response time whose response text
             // contains "Approved" or "Printed". IsPharmacyRequest set to false counts as a
             // pharmacy request here. Results are newest prescription first.
-            return _conn._context.xrxEhr_Medication.Where
+            return _conn._context.talriraEhr_Medication.Where
                    (c => c.PatId == patId
                    && (c.IsDeleted.HasValue == false || c.IsDeleted == false)
                    && (c.StopDate.HasValue == false)
@@ -814,7 +814,7 @@ namespace telsaTo
         private void RxNormLookupButton_Click(object sender, RoutedEventArgs eArg)
         {
             Button rxNormLookupButton = sender as Button;
-            xrxEhr_Medication med = rxNormLookupButton.Tag as xrxEhr_Medication;
+            talriraEhr_Medication med = rxNormLookupButton.Tag as talriraEhr_Medication;
 
             if (med != null && !string.IsNullOrEmpty(med.NDC))
             {
@@ -841,7 +841,7 @@ namespace telsaTo
 
             try
             {
-                rxNorm = (from o in this._conn._context.xrxEhr_Medication
+                rxNorm = (from o in this._conn._context.talriraEhr_Medication
                           where o.RecNo == medRecNo
                           select o.RxNormCode).FirstOrDefault();
                 return rxNorm;
@@ -863,23 +863,23 @@ namespace telsaTo
 
             try
             {
-                xrxEhr_Medication med = (from o in this._conn._context.xrxEhr_Medication
+                talriraEhr_Medication med = (from o in this._conn._context.talriraEhr_Medication
                                          where o.RecNo == medRecNo
                                          select o).FirstOrDefault();
                 if (med != null)
                 {
-                    List<xrxEhr_Medication_SS_History> medHistList = (from o in this._conn._context.xrxEhr_Medication_SS_History
+                    List<talriraEhr_Medication_SS_History> medHistList = (from o in this._conn._context.talriraEhr_Medication_SS_History
                                                                       where o.MedicationRecNo == medRecNo
                                                                       select o).ToList();
                     // History rows are removed before the medication they reference. Each removal
                     // is committed by its own SaveChanges, so a failure partway keeps the rows
                     // already deleted.
-                    foreach (xrxEhr_Medication_SS_History medHistRecord in medHistList)
+                    foreach (talriraEhr_Medication_SS_History medHistRecord in medHistList)
                     {
-                        this._conn._context.xrxEhr_Medication_SS_History.DeleteObject(medHistRecord);
+                        this._conn._context.talriraEhr_Medication_SS_History.DeleteObject(medHistRecord);
                         this._conn._context.SaveChanges();
                     }
-                    this._conn._context.xrxEhr_Medication.DeleteObject(med);
+                    this._conn._context.talriraEhr_Medication.DeleteObject(med);
                     this._conn._context.SaveChanges();
                     deleted = true;
                 }
@@ -1027,7 +1027,7 @@ namespace telsaTo
                 string result = string.Empty;
                 // Each submission creates a new RecNo. Start and stop dates are both the visit
                 // date.
-                xrxEhr_Snomed snomedInfo = new xrxEhr_Snomed
+                talriraEhr_Snomed snomedInfo = new talriraEhr_Snomed
                 {  //Medication Reconciliation: Currently active medications (finding)
                     RecNo = Guid.NewGuid(),
                     DctId = _dctId,
@@ -1047,7 +1047,7 @@ namespace telsaTo
                 // LoadPrescriptionHistoryForPatient finds it through GetEhrResults(RecNo) and
                 // matches on this Code with IsReasonCode true, so all three values must stay in
                 // step with that check.
-                xrxEhr_Results resultDescriptionCodeException = new xrxEhr_Results()
+                talriraEhr_Results resultDescriptionCodeException = new talriraEhr_Results()
                 {   //Medical Contraindication (finding) 
                     RecNo = Guid.NewGuid(),
                     MasterRecNo = snomedInfo.RecNo,
@@ -1125,7 +1125,7 @@ namespace telsaTo
                     {
                         if (prescriptionContainer.Medication != null)
                         {
-                            xrxEhr_Medication med = prescriptionContainer.Medication;
+                            talriraEhr_Medication med = prescriptionContainer.Medication;
                             MessageBoxResult reply = MessageBox.Show(med.MdName + ".\nAre you sure, you want to cancel this prescription?", "Cancel Prescription", MessageBoxButton.YesNo, MessageBoxImage.Question);
                             if (reply == MessageBoxResult.Yes)
                             {
@@ -1153,7 +1153,7 @@ namespace telsaTo
                     {
                         if (prescriptionContainer.Medication != null)
                         {
-                            xrxEhr_Medication med = prescriptionContainer.Medication;
+                            talriraEhr_Medication med = prescriptionContainer.Medication;
                             MessageBoxResult reply = MessageBox.Show(med.MdName + ".\nAre you sure, you want to cancel this Refill?", "Cancel Prescription", MessageBoxButton.YesNo, MessageBoxImage.Question);
                             if (reply == MessageBoxResult.Yes)
                             {
@@ -1175,7 +1175,7 @@ namespace telsaTo
         /// and show it. The busy indicator stays on until _rxService_CancelPrescriptionCompleted
         /// turns it off, except when the doctor lookup fails.
         /// </summary>
-        private void CancelPrescription(xrxEhr_Medication med)
+        private void CancelPrescription(talriraEhr_Medication med)
         {
             if (med == null) throw new Exception("Selected medication record for cancel is null.");
             if (string.IsNullOrEmpty(med.NCPDPID)) throw new Exception("Selected medication record for cancel doesn't contain pharmacy Id.");
@@ -1183,7 +1183,7 @@ namespace telsaTo
             this.busyIndicatorGettingHistory.BusyContent = "Requesting Cancel prescription to " + med.Pharmacy + "... Please wait.";
             this.busyIndicatorGettingHistory.IsBusy = true;
             CommonEntities comEntities = new CommonEntities();
-            xrxDct doctor = comEntities.GetDoctorEntity(_dctId);
+            talriraDct doctor = comEntities.GetDoctorEntity(_dctId);
             if (doctor != null) {
                 // The request is asynchronous. Its result arrives through the handler wired in the
                 // constructor.
@@ -1196,7 +1196,7 @@ namespace telsaTo
 
             }
         }
-        private void CancelRefill(xrxEhr_Medication med)
+        private void CancelRefill(talriraEhr_Medication med)
         {
             if (med == null) throw new Exception("Selected medication record for cancel is null.");
             if (string.IsNullOrEmpty(med.NCPDPID)) throw new Exception("Selected medication record for cancel doesn't contain pharmacy Id.");
@@ -1204,7 +1204,7 @@ namespace telsaTo
             this.busyIndicatorGettingHistory.BusyContent = "Requesting Cancel prescription to " + med.Pharmacy + "... Please wait.";
             this.busyIndicatorGettingHistory.IsBusy = true;
             CommonEntities comEntities = new CommonEntities();
-            xrxDct doctor = comEntities.GetDoctorEntity(_dctId);
+            talriraDct doctor = comEntities.GetDoctorEntity(_dctId);
             if (doctor != null)
             {
                 this._rxService.CancelPrescriptionAsync(med.RecNo, _dctId, doctor.SPI, med.NCPDPID, _userId);

@@ -60,7 +60,7 @@ namespace telsaTo
             get { return _hasMedAdded; }
         }
 
-        public xrxEhr_Medication SelectedMedication
+        public talriraEhr_Medication SelectedMedication
         {
             get
             {
@@ -139,7 +139,7 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
-                 bool? value = (from o in _conn._context.xrxEhr_Options
+                 bool? value = (from o in _conn._context.talriraEhr_Options
                        where o.UserId == userId
                        select o.Formulary).FirstOrDefault();
                  if (value.HasValue && value.HasValue)

@@ -1,4 +1,6 @@
+using System;
 using System.Configuration;
+using System.Data.SqlClient;
 using System.Data.EntityClient;
 
 namespace talriraCm_ConnStr
@@ -25,6 +27,22 @@ namespace talriraCm_ConnStr
             builder.Provider = "System.Data.SqlClient";
             builder.ProviderConnectionString = ConnectionString;
             return builder.ToString();
+        }
+
+        /// <summary>
+        /// The column of the row of <paramref name="table"/> whose <paramref name="keyColumn"/> is
+        /// <paramref name="id"/>; null when there is no such row or value.
+        /// </summary>
+        internal static object Field(string table, string keyColumn, string id, string column)
+        {
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            using (SqlCommand cmd = new SqlCommand("SELECT " + column + " FROM " + table + " WHERE " + keyColumn + " = @Id", conn))
+            {
+                cmd.Parameters.AddWithValue("@Id", (object)id ?? DBNull.Value);
+                conn.Open();
+                object value = cmd.ExecuteScalar();
+                return value == DBNull.Value ? null : value;
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 
 namespace talriraPt
 {
@@ -33,17 +32,9 @@ namespace talriraPt
             return Field(patId, "State") as string;
         }
 
-        /// <summary>The column of the patient's row; null when there is no such patient or value.</summary>
         static object Field(string patId, string column)
         {
-            using (SqlConnection conn = new SqlConnection(talriraCm_ConnStr.ConnStr.ConnectionString))
-            using (SqlCommand cmd = new SqlCommand("SELECT " + column + " FROM talriraPat WHERE PatId = @PatId", conn))
-            {
-                cmd.Parameters.AddWithValue("@PatId", (object)patId ?? DBNull.Value);
-                conn.Open();
-                object value = cmd.ExecuteScalar();
-                return value == DBNull.Value ? null : value;
-            }
+            return talriraCm_ConnStr.ConnStr.Field("talriraPat", "PatId", patId, column);
         }
     }
 }

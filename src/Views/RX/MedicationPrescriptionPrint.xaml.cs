@@ -7,7 +7,7 @@ using System.Windows;
 using telsaTo.Helpers;
 using telsaTo.RXServiceReference;
 using telsaTo.Reports.Medication;
-using xrxGlb;
+using talriraGlb;
 
 namespace telsaTo.Views.RX
 {
@@ -24,11 +24,11 @@ namespace telsaTo.Views.RX
         private bool _showSignature               = true;
         private bool _isPharmacyIncluded          = false;
         private bool _isCopyEnabled               = false;
-        private IEnumerable<xrxEhr_Medication> _printMedications;
+        private IEnumerable<talriraEhr_Medication> _printMedications;
         private string FailedDateTime = "";
 
         public MedicationPrescriptionPrint(string dctId, string patId, 
-                                           IEnumerable<xrxEhr_Medication> printMedications, 
+                                           IEnumerable<talriraEhr_Medication> printMedications, 
                                            string fclid, string ncpdpId,
                                            bool isPharmacyRequest, string DateTimeFailed, bool isCopyEnabled)
         {
@@ -71,7 +71,7 @@ namespace telsaTo.Views.RX
                 string facilityFax = string.Empty;
                 // The facility is optional. Without a matching row, the company name and address
                 // parameters stay unset, and the phone and fax fall back to the doctor's.
-                var fac = _conn._context.xrxFcls.Where(facility => facility.FclId == _fclId).FirstOrDefault();
+                var fac = _conn._context.talriraFcls.Where(facility => facility.FclId == _fclId).FirstOrDefault();
                 if (fac != null)
                 {
                     reportParm = new ReportParameter("CompanyName", fac.FclDesc);
@@ -86,7 +86,7 @@ namespace telsaTo.Views.RX
                 // The doctor row supplies the name and DEA number, and also the phone and fax when
                 // the facility has none. This can happen when no facility row matched, or when its
                 // values are empty.
-                var dct = _conn._context.xrxDcts.Where(c => c.DctId == _dctId).FirstOrDefault();
+                var dct = _conn._context.talriraDcts.Where(c => c.DctId == _dctId).FirstOrDefault();
                 reportParm = new ReportParameter("DoctorName", dct.FullName);
                 rptViewer.LocalReport.SetParameters(reportParm);
                 if (string.IsNullOrEmpty(facilityPhone))
@@ -122,7 +122,7 @@ namespace telsaTo.Views.RX
                 List<telsaTo.Reports.Medication.PrescriptionReportingData> medications = new List<PrescriptionReportingData>();
                 if (_printMedications != null)
                 {
-                    foreach(xrxEhr_Medication med in _printMedications)
+                    foreach(talriraEhr_Medication med in _printMedications)
                     {
                         // Any medication of schedule class 2 or higher turns the signature off for
                         // every line on the printout, not just that one. This pass must run before
@@ -132,7 +132,7 @@ namespace telsaTo.Views.RX
                             _showSignature = false;
                     }
                 }
-                foreach (xrxEhr_Medication med in _printMedications)
+                foreach (talriraEhr_Medication med in _printMedications)
                 {
                     // Each row is built from the medication before its FillDate and StartDate
                     // defaults are filled in below, so a row's own dates stay as the record had
@@ -145,11 +145,11 @@ namespace telsaTo.Views.RX
                     }
                     else
                     {
-                        MedPrescriptionDate = xrxSys.Sys.getDateTime(); 
+                        MedPrescriptionDate = talriraSys.Sys.getDateTime(); 
                     }
 
-                    if (!med.FillDate.HasValue) { med.FillDate = xrxSys.Sys.getDate(); }
-                    if (!med.StartDate.HasValue) { med.StartDate = xrxSys.Sys.getDate(); }
+                    if (!med.FillDate.HasValue) { med.FillDate = talriraSys.Sys.getDate(); }
+                    if (!med.StartDate.HasValue) { med.StartDate = talriraSys.Sys.getDate(); }
                     // The first non-empty reference number and NCPDP ID across the medications
                     // win. Later medications never overwrite them, so a printout mixing pharmacies
                     // shows only the first one found.
@@ -169,7 +169,7 @@ namespace telsaTo.Views.RX
                     pharmacyNCPDPID = _ncpdpId;
 
                 rptViewer.LocalReport.SetParameters(reportParm);
-                xrxPharmacy pharmacyInfo = _conn._context.xrxPharmacies.Where(c => c.NCPDPID == pharmacyNCPDPID).FirstOrDefault();
+                talriraPharmacy pharmacyInfo = _conn._context.talriraPharmacies.Where(c => c.NCPDPID == pharmacyNCPDPID).FirstOrDefault();
 
                 // Four flags pick the pharmacy note. Pharmacy included, no failure time and a copy
                 // gives the refill-request text. A failure time on an original gives the
@@ -270,7 +270,7 @@ namespace telsaTo.Views.RX
                 // Patient parameters are set after the pharmacy note, so an exception thrown here
                 // leaves the earlier parameters in place, and the message box is the only sign of
                 // it.
-                var pat = _conn._context.xrxPats.Where(c => c.PatId == _patId).FirstOrDefault();
+                var pat = _conn._context.talriraPats.Where(c => c.PatId == _patId).FirstOrDefault();
                 reportParm = new ReportParameter("PatientName", pat.PatName);
                 rptViewer.LocalReport.SetParameters(reportParm);
                 reportParm = new ReportParameter("PatientAddress", pat.Addr);
@@ -303,7 +303,7 @@ namespace telsaTo.Views.RX
                 // When a primary insurance link exists but its InsId is empty or unresolved, the
                 // report says insurance is provided but leaves the insurer's name and address
                 // unset.
-                xrxPatIn primaryInsurance = GetPatientPrimaryInsurance(_patId);
+                talriraPatIn primaryInsurance = GetPatientPrimaryInsurance(_patId);
 
                 if (primaryInsurance != null)
                 {
@@ -313,7 +313,7 @@ namespace telsaTo.Views.RX
                     rptViewer.LocalReport.SetParameters(reportParm);
                     if (primaryInsurance.InsId.HasValue)
                     {
-                        xrxIn ins = GetInsurance(primaryInsurance.InsId.Value);
+                        talriraIn ins = GetInsurance(primaryInsurance.InsId.Value);
                         if (ins != null)
                         {
                             reportParm = new ReportParameter("InsName", ins.InsName);
@@ -356,7 +356,7 @@ namespace telsaTo.Views.RX
         /// This builds one report row per medication. The signature is copied only while
         /// _showSignature is true, and the logo is copied whenever a doctor row is given.
         /// </summary>
-        public PrescriptionReportingData GeneratePrescriptionReportingData(xrxEhr_Medication med, xrxDct dct)
+        public PrescriptionReportingData GeneratePrescriptionReportingData(talriraEhr_Medication med, talriraDct dct)
         {
             PrescriptionReportingData prsn = new PrescriptionReportingData
             {
@@ -401,10 +401,10 @@ namespace telsaTo.Views.RX
         public string GetPatientAllergiesDescription(string _patId)
         {
             string allergies = string.Empty;
-            xrxEhr_Allergy[] resolvedAllergies = _conn._context.xrxEhr_Allergy.Where(c => c.PatId == _patId && c.IsResolved != true).ToArray();
+            talriraEhr_Allergy[] resolvedAllergies = _conn._context.talriraEhr_Allergy.Where(c => c.PatId == _patId && c.IsResolved != true).ToArray();
             if (resolvedAllergies != null)
             {
-                foreach (xrxEhr_Allergy all in resolvedAllergies)
+                foreach (talriraEhr_Allergy all in resolvedAllergies)
                 {
                     allergies += ", " + all.AllergyDescription;
                 }
@@ -419,20 +419,20 @@ namespace telsaTo.Views.RX
         /// The patient's PrmInsId is joined to a patient-insurance RecNo. A link whose InsName is
         /// "NONE" is treated the same as having no insurance.
         /// </summary>
-        public xrxPatIn GetPatientPrimaryInsurance(string _patId)
+        public talriraPatIn GetPatientPrimaryInsurance(string _patId)
         {
-            var query = from pat in _conn._context.xrxPats
-                        join patIns in _conn._context.xrxPatIns on pat.PrmInsId equals patIns.RecNo
+            var query = from pat in _conn._context.talriraPats
+                        join patIns in _conn._context.talriraPatIns on pat.PrmInsId equals patIns.RecNo
                         where pat.PatId == _patId select patIns;
-            xrxPatIn primary = query.FirstOrDefault();
+            talriraPatIn primary = query.FirstOrDefault();
             if(primary == null || primary.InsName == "NONE")
                 return null;
             return primary;
         }
 
-        public xrxIn GetInsurance(Guid insId)
+        public talriraIn GetInsurance(Guid insId)
         {
-            return _conn._context.xrxIns.Where(ins => ins.RecNo == insId).FirstOrDefault();
+            return _conn._context.talriraIns.Where(ins => ins.RecNo == insId).FirstOrDefault();
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace telsaTo.Views.RX
                 // This opens a new service client and fetches the full lookup list once for every
                 // medication printed.
                 var client = new WpfRxServiceClient();
-                ObservableCollection<xrxLookupItem> rxQtyQual = client.GetRXQtyQualifierLookupValues();
+                ObservableCollection<talriraLookupItem> rxQtyQual = client.GetRXQtyQualifierLookupValues();
                 medQtyQualifier = Helper.TryFindingQtyQualifierTextFromMedicationName(rxQtyQual, medQtyQualifier) +
                                     " (" + medQtyQualifier + ")";
                 return medQtyQualifier;
@@ -462,12 +462,12 @@ namespace telsaTo.Views.RX
         /// The lookup always uses the ID passed to the constructor, whatever ID the medications
         /// carried.
         /// </summary>
-        private xrxPharmacy GetPharmacyInfo()
+        private talriraPharmacy GetPharmacyInfo()
         {
             WpfRxServiceClient rxClient = new WpfRxServiceClient();
             var pharmacyLib = rxClient.GetPharmacyByNCPDPID(_ncpdpId);
             EntityConverter entCon = new EntityConverter();
-            xrxPharmacy returnedPharmacy = entCon.LibPharmacyToModelPharmacy(pharmacyLib);
+            talriraPharmacy returnedPharmacy = entCon.LibPharmacyToModelPharmacy(pharmacyLib);
             return returnedPharmacy;
         }
 
