@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using AllProgrammic.WPF.DataForm;
-using talriraDcDct;
 
 namespace telsaTo
 {

@@ -3,12 +3,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using talriraDcDctSrch;
-using talriraGlb;
-using talriraIdSrch;
-using talriraPtSrch;
-using talriraSys;
-using talriraDcDct;
 
 #endregion
 

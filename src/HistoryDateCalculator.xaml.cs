@@ -3,12 +3,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using talriraDcDctSrch;
-using talriraGlb;
-using talriraPtSrch;
 using talriraSys;
 using System.Timers;
-using talriraIdSrch;
 
 #endregion
 

@@ -3,11 +3,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using talriraDcDctSrch;
-using talriraGlb;
-using talriraPtSrch;
-using talriraIdSrch;
-using talriraSys;
 
 #endregion
 

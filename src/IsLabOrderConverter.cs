@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media.Animation;
 
-using outreach.ehr.Utilities.Extensions;
 
 namespace telsaTo
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows;
 
-using talriraCm_ConnStr;
 
 using telsaTo.MedicationLibrary;
 using talriraPt;

@@ -14,11 +14,6 @@ using System.Windows.Threading;
 using telsaTo.RXServiceReference;
 using telsaTo.Helpers;
 using telsaTo.MedicationLibrary;
-using talriraGlb;
-using talriraCm_ConnStr;
-using talriraDcDct;
-using talriraPt;
-using talriraSys;
 using talriraSysUsers;
 
 

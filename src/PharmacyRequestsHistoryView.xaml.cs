@@ -9,10 +9,6 @@ using telsaTo.RXServiceReference;
 using talriraSys;
 using System.ComponentModel;
 using System.Windows.Data;
-using talriraEhr_RxMedication.Epcs;
-using talriraEhr;
-using talriraDc.Epcs;
-using talriraDc;
 namespace telsaTo
 {
     public partial class PharmacyRequestsHistoryView : UserControl

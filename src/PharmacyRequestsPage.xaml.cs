@@ -10,16 +10,6 @@ using Microsoft.Windows.Controls;
 using telsaTo.RXServiceReference;
 using Microsoft.Win32;
 using AllProgrammic.Windows.Forms;
-using talriraReporting;
-using talriraSys;
-using talriraCm_ConnStr;
-using talriraCm;
-using talriraEhr;
-using talriraEhr.PharmBilling;
-using talriraEhr_RxMedication.Epcs;
-using talriraClinic;
-using talriraDc;
-using talriraPt;
 namespace telsaTo
 {
     public partial class PharmacyRequestsPage : Window

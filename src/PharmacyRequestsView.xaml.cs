@@ -7,12 +7,8 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using telsaTo.RXServiceReference;
 using telsaTo.Views.RX;
-using talriraIdSrch;
-using talriraPt;
-using talriraDcDctSrch;
 using System.Diagnostics;
 using System.ComponentModel;
-using talriraCm_ConnStr;
 
 namespace telsaTo
 {

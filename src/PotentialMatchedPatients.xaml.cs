@@ -8,7 +8,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
 using System.ComponentModel;
-using outreach.ehr.Constants.Enums;
 
 
 namespace telsaTo

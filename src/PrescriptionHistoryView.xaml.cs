@@ -17,7 +17,6 @@ using telsaTo.MedicationLibrary;
 using telsaTo.RXServiceReference;
 using telsaTo;
 using talriraSysUsers;
-using talriraPt;
 using talriraSys;
 
 namespace telsaTo

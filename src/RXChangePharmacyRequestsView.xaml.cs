@@ -14,8 +14,6 @@ using Microsoft.Windows.Controls;
 using Microsoft.Reporting;
 using System.Windows.Data;
 using talriraSys;
-using talriraSys.Lx;
-using talrira.Medication;
 using telsaTo.MedicationLibrary;
 using System.ComponentModel;
 

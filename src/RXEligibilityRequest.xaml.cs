@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using talriraIdSrch.helpers;
 using telsaTo.Helpers;
 using talriraGlb;
 using talriraSys;

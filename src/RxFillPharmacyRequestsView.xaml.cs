@@ -14,14 +14,10 @@ using System.Windows.Media.TextFormatting;
 using telsaTo.MedicationLibrary;
 using System.ComponentModel.Design;
 
-using talriraIdSrch;
 
 using System.Windows.Threading;
 
 using telsaTo.PtService;
-using talriraGlb;
-using talriraDcDctSrch;
-using talriraPtSrch;
 using talriraCm_ConnStr;
 using talriraSys;
 namespace telsaTo

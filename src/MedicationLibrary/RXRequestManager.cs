@@ -9,8 +9,6 @@ using System.Windows;
 using System.Xml.Serialization;
 using telsaTo.RXServiceReference;
 using talriraSys;
-using talriraSysUsers;
-using talriraPt;
 
 namespace telsaTo.MedicationLibrary
 {
