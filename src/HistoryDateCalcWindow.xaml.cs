@@ -3,12 +3,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using xrxDcDctSrch;
-using xrxGlb;
-using xrxIdSrch;
-using xrxPtSrch;
-using xrxSys;
-using xrxDcDct;
 
 #endregion
 

@@ -3,12 +3,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using xrxDcDctSrch;
-using xrxGlb;
-using xrxPtSrch;
-using xrxSys;
+using talriraSys;
 using System.Timers;
-using xrxIdSrch;
 
 #endregion
 

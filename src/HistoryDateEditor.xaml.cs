@@ -3,11 +3,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using xrxDcDctSrch;
-using xrxGlb;
-using xrxPtSrch;
-using xrxIdSrch;
-using xrxSys;
 
 #endregion
 

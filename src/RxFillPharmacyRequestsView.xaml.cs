@@ -14,13 +14,9 @@ using telsaTo.MedicationLibrary;
 using PharmacyRequestContainer = telsaTo.MedicationLibrary.PharmacyRequestContainer;
 using System.ComponentModel.Design;
 
-using talriraIdSrch;
 
 using System.Windows.Threading;
 
-using talriraGlb;
-using talriraDcDctSrch;
-using talriraPtSrch;
 using talriraCm_ConnStr;
 using talriraSys;
 namespace telsaTo
