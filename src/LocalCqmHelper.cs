@@ -4,12 +4,9 @@ using System.Data;
 using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Windows;
 using talriraDcDct;
 using talriraGlb;
-using System.Data.Entity.Core.Objects;
-using System.Data.Entity;
 using talriraCm_ConnStr;
 
 namespace telsaTo { 

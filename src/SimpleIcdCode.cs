@@ -3,11 +3,8 @@ using System.Web.DomainServices.LinqToEntities;
 using System.Web.DomainServices.Providers;
 using System.Web.DomainServices.EntityFramework;
 using telsaTo.DomainServices;
-using System.Data.Entity.Core.Objects;
-using System.Data.Entity;
 
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
 
 namespace telsaTo
 {

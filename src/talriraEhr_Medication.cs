@@ -3292,20 +3292,20 @@ namespace telsaTo
         [SoapIgnore()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Medication_talriraPat", "talriraPat")]
-        public global::talriraPat talriraPat
+        public talriraPat talriraPat
         {
             get
             {
                 // The patient linked through this relationship. It is null when the patient is not
                 // loaded or not linked. PatId is a separate scalar that this class does not keep
                 // in step with it.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat").Value;
             }
             // Writing the patient here does not update PatId in this class. Any agreement between
             // the two comes from the model mapping or the calling code.
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat").Value = value;
             }
         }
         /// <summary>
@@ -3313,13 +3313,13 @@ namespace telsaTo
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public EntityReference<global::talriraPat> talriraPatReference
+        public EntityReference<talriraPat> talriraPatReference
         {
             get
             {
                 // Used to load the patient on demand or to check whether it is loaded without
                 // going through Value.
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat");
             }
             set
             {
@@ -3327,7 +3327,7 @@ namespace telsaTo
                 // existing one in place.
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<talriraPat>("Ehr_RxMedicationEpcsModel.FK_talriraEhr_Medication_talriraPat", "talriraPat", value);
                 }
             }
         }
