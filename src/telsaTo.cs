@@ -4,6 +4,22 @@ using System.Data.Objects;
 using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Chg_talriraPat", "talriraPat", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraPat), "talriraEhr_Chg", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraEhr_Chg), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_DctMed_talriraDct", "talriraDct", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraDct), "talriraEhr_DctMed", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraEhr_DctMed), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Medication_DrugToDrug_Suppressed_talriraEhr_Medication", "talriraEhr_Medication", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraEhr_Medication), "talriraEhr_Medication_DrugToDrug_Suppressed", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraEhr_Medication_DrugToDrug_Suppressed), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Medication_Extension_talriraEhr_Medication", "talriraEhr_Medication", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraEhr_Medication), "talriraEhr_Medication_Extension", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(telsaTo.talriraEhr_Medication_Extension), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Medication_SS_History_talriraEhr_Medication", "talriraEhr_Medication", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraEhr_Medication), "talriraEhr_Medication_SS_History", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraEhr_Medication_SS_History), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Medication_talriraPat", "talriraPat", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(telsaTo.talriraPat), "talriraEhr_Medication", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraEhr_Medication), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_Options_talriraPsw", "talriraPsw", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraPsw), "talriraEhr_Options", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(telsaTo.talriraEhr_Options), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraEhr_pn_talriraPat", "talriraPat", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraPat), "talriraEhr_pn", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraEhr_pn), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraPatIns_talriraPat", "talriraPat", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraPat), "talriraPatIns", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraPatIn), true)]
+[assembly: EdmRelationshipAttribute("Ehr_RxMedicationEpcsModel", "FK_talriraPatPharmacy_talriraPat", "talriraPat", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(telsaTo.talriraPat), "talriraPatPharmacy", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(telsaTo.talriraPatPharmacy), true)]
+
+#endregion
+
 namespace telsaTo
 {
     #region Contexts
