@@ -1,8 +1,5 @@
-using System.Data.Entity.Core.Objects;
-using System.Data.Entity;
 
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
 
 namespace telsaTo
 {
