@@ -20,5 +20,20 @@ namespace talriraGlb
         public static bool IsBelretia() { return Edition == "Belretia"; }
 
         public static bool IsWelnolia() { return Edition == "Welnolia"; }
+    
+        /// <summary>
+        /// Reads the company's id and edition from the settings table (talriraParam rows
+        /// "CompanyId" and "Edition").
+        /// </summary>
+        public static void Load()
+        {
+            CompanyId = Param("CompanyId");
+            Edition = Param("Edition");
+        }
+
+        static string Param(string name)
+        {
+            return talriraCm_ConnStr.ConnStr.Field("talriraParam", "ParamName", name, "XmlText") as string;
+        }
     }
 }

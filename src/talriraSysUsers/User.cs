@@ -1,3 +1,5 @@
+using System.Data.SqlClient;
+
 namespace talriraSysUsers
 {
     /// <summary>
@@ -25,5 +27,31 @@ namespace talriraSysUsers
         /// <summary>Whether the user may change active medications, severity or suppression from
         /// an interaction alert.</summary>
         public static bool overwriteSeverity { get; set; }
+    
+        /// <summary>
+        /// Loads the user of the users table (talriraPsw) whose id is <paramref name="userId"/>;
+        /// false when there is none. A user may sign controlled substances only with a signature
+        /// key registered, the key DoctorPassword checks the certificate against.
+        /// </summary>
+        public static bool Load(string userId)
+        {
+            using (SqlConnection conn = new SqlConnection(talriraCm_ConnStr.ConnStr.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand("SELECT UserId, Password, DctId, FclId, ubKeyId FROM talriraPsw WHERE UserId = @UserId", conn))
+            {
+                cmd.Parameters.AddWithValue("@UserId", userId);
+                conn.Open();
+                using (SqlDataReader reader = cmd.ExecuteReader())
+                {
+                    if (!reader.Read())
+                        return false;
+                    Id = reader["UserId"] as string;
+                    Password = reader["Password"] as string;
+                    DctId = reader["DctId"] as string;
+                    FclId = reader["FclId"] as string;
+                    CanSignEPCS = !string.IsNullOrEmpty(reader["ubKeyId"] as string);
+                    return true;
+                }
+            }
+        }
     }
 }
