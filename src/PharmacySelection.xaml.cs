@@ -334,7 +334,7 @@ namespace telsaTo
             if (SelectedPharmacy != null)
             {
                 EntityConverter converter = new EntityConverter();
-                talriraPharmacy phar = converter.ModelPharmacyToServicePharmacy(SelectedPharmacy);
+                RXServiceReference.talriraPharmacy phar = converter.ModelPharmacyToServicePharmacy(SelectedPharmacy);
                 txtSelectedPharmacy.Text = "Pharmacy " + phar.StoreName + " is selected for this prescription to send to.";
             }
             else

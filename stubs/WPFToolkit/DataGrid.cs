@@ -2,7 +2,15 @@
 // WPF itself took the toolkit's DataGrid in; these types derive from WPF's own so the screens keep the toolkit's names.
 namespace Microsoft.Windows.Controls
 {
-    public class DataGrid : System.Windows.Controls.DataGrid { }
+    public class DataGrid : System.Windows.Controls.DataGrid
+    {
+        /// <summary>The toolkit's own enum over WPF's SelectionMode, for code that assigns the toolkit's values.</summary>
+        public new DataGridSelectionMode SelectionMode
+        {
+            get { return (DataGridSelectionMode)base.SelectionMode; }
+            set { base.SelectionMode = (System.Windows.Controls.DataGridSelectionMode)value; }
+        }
+    }
 
     public class DataGridTextColumn : System.Windows.Controls.DataGridTextColumn { }
 
