@@ -68,7 +68,10 @@ namespace telsaTo
                 busyIndicator.BusyContent = "Updating medication information...";
                 busyIndicator.IsBusy = true;
 
-                UpdatePrescriptedMedication(prescriptionToUpdate.Medication);
+                Exception error = null;
+                try { UpdatePrescriptedMedication(prescriptionToUpdate.Medication); }
+                catch (Exception ex) { error = ex; }
+                rxService_UpdatePrescriptedMedicationCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(error, false, null));
             }
         }
 

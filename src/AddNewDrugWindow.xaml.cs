@@ -87,7 +87,7 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
-                talriraMedication existingMed = GetMedication(newMed.Name);
+                talriraMedication existingMed = rxHelper.FindMedicationByName(newMed.Name);
                 if (existingMed == null)
                 {
                     // An empty RecNo is replaced so every inserted row gets a key; a preset RecNo

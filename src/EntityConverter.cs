@@ -468,6 +468,7 @@ namespace telsaTo
             eligibility.InsuranceUsageType = localEligibility.InsuranceUsageType;
             eligibility.InterchangeControlNo = localEligibility.InterchangeControlNo;
             eligibility.IsDependent = localEligibility.IsDependent;
+            eligibility.IsDemoChanged = localEligibility.IsDemoChanged;
             eligibility.IsEligibleForMailOrder = localEligibility.IsEligibleForMailOrder;
             eligibility.IsEligibleForPharmacy = localEligibility.IsEligibleForPharmacy;
             eligibility.IsSelected = localEligibility.IsSelected;

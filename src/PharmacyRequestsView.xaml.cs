@@ -896,7 +896,7 @@ namespace telsaTo
             MedicationLibrary.PharmacyRequestContainer containerSelected = gridPharmacyRequests.SelectedItem as MedicationLibrary.PharmacyRequestContainer;
 
             if (containerSelected != null && containerSelected.Patient != null)
-                ucPatientPreviousMedications.Load(containerSelected.Patient.PatId);
+                ucPatientPreviousMedications.Load(containerSelected.Patient.PatId, null);
             else
                 ucPatientPreviousMedications.Reset();
         }

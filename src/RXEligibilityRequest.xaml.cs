@@ -333,10 +333,10 @@ namespace telsaTo
 
 
         /// <summary>
-        /// The rows are reloaded in a new context because elig came from an earlier, dropped
-        /// context, so changes to it would not be tracked.
+        /// The rows are reloaded in a new context because elig is the service copy of a row read
+        /// in an earlier, dropped context, so changes to it would not be tracked.
         /// </summary>
-        private void SetRxEligibilityAsDefault(talriraEhr_SS_Eligibility elig)
+        private void SetRxEligibilityAsDefault(RXServiceReference.talriraEhr_SS_Eligibility elig)
         {
             _conn = null;
             _conn = new EntityConnectionHelper();
@@ -371,12 +371,14 @@ namespace telsaTo
         {
 
             List<PatientEligibilityContainer> lstPatIns = new List<PatientEligibilityContainer>();
+            EntityConverter converter = new EntityConverter();
             foreach (var patElig in patEligibilities)
             {
+                var pat = GetPatientData(_patId);
                 lstPatIns.Add(new PatientEligibilityContainer
                 {
-                    EligibilityInfo = patElig,
-                    Patient = GetPatientData(_patId)
+                    EligibilityInfo = converter.LocalToLibEligibility(patElig),
+                    Patient = pat == null ? null : converter.LocalToLibPatient(pat)
                 });
             }
 
