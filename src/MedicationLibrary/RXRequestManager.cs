@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Objects;
+using System.Data.SqlTypes;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -252,6 +253,131 @@ namespace telsaTo.MedicationLibrary
         }
 
         /// <summary>
+        /// Lists the open refill requests, oldest first, with their patient, doctor, pharmacy and
+        /// referred prescription. An empty dctId or patId lists every doctor's or patient's
+        /// requests. Returns null if anything throws.
+        /// </summary>
+        public PharmacyRequestContainer[] GetActivePharmacyRequests(string dctId, string patId)
+        {
+            return GetActiveRequests("Refill", CommonEnums.PharmacyRequestType.Refill.ToString(), dctId, patId, null);
+        }
+
+        /// <summary>
+        /// Lists the open RX change requests made on the prescription recNo, listed as "RX_Change".
+        /// </summary>
+        public PharmacyRequestContainer[] GetActiveRXChangePharmacyRequests(string dctId, string patId, Guid recNo)
+        {
+            return GetActiveRequests("Rx_Change", CommonEnums.PharmacyRequestType.RX_Change.ToString(), dctId, patId, recNo);
+        }
+
+        /// <summary>
+        /// Lists the open fill notifications, requests of type "RxFill".
+        /// </summary>
+        public PharmacyRequestContainer[] GetRxFillActivePharmacyRequests(string dctId, string patId)
+        {
+            return GetActiveRequests("RxFill", "RxFill", dctId, patId, null);
+        }
+
+        /// <summary>
+        /// Lists the pharmacy requests answered from the day of "from" through the day of "to",
+        /// newest answer first, each listed under its own request type. Returns null if anything
+        /// throws.
+        /// </summary>
+        public PharmacyRequestContainer[] GetHistoryPharmacyRequests(DateTime from, DateTime to)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                DateTime fromDay, afterToDay;
+                GetSqlDayRange(from, to, out fromDay, out afterToDay);
+
+                talriraEhr_Medication[] requests = _conn._context.talriraEhr_Medication
+                    .Where(med => med.IsPharmacyRequest.HasValue && med.IsPharmacyRequest.Value &&
+                        med.PharmacyRequestResponseDateTime >= fromDay && med.PharmacyRequestResponseDateTime < afterToDay &&
+                        (med.IsDeleted.HasValue == false || med.IsDeleted == false))
+                    .OrderByDescending(med => med.PharmacyRequestResponseDateTime)
+                    .ToArray();
+
+                return CreatePharmacyRequestContainers(requests, null);
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
+        /// Returns the pharmacy requests that refer to the given prescription, newest first.
+        /// Returns null if the query throws.
+        /// </summary>
+        public PharmacyRequestMinimum[] GetPharmacyRequestsByPrescription(Guid medRecNo)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                return _conn._context.talriraEhr_Medication
+                    .Where(med => med.ParentMedicationRecNo == medRecNo && med.IsPharmacyRequest.HasValue && med.IsPharmacyRequest.Value &&
+                        (med.IsDeleted.HasValue == false || med.IsDeleted == false))
+                    .OrderByDescending(med => med.TransactionDateTime)
+                    .ToArray()
+                    .Select(med => CreatePharmacyRequestMinimum(med))
+                    .ToArray();
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
+        /// Lists the open requests of one PharmacyRequestType, oldest first, under the given
+        /// RequestType. The test is the one of IsActivePharmacyRequest; a referRecNo keeps only
+        /// the requests made on that prescription.
+        /// </summary>
+        private PharmacyRequestContainer[] GetActiveRequests(string pharmacyRequestType, string requestType, string dctId, string patId, Guid? referRecNo)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                talriraEhr_Medication[] requests = _conn._context.talriraEhr_Medication
+                    .Where(med => med.IsPharmacyRequest.HasValue && med.IsPharmacyRequest.Value &&
+                        med.PharmacyRequestResponseDateTime.HasValue == false &&
+                        med.PharmacyRequestType == pharmacyRequestType &&
+                        med.DuplicatedPharmacyRequestParent.HasValue == false &&
+                        (med.IsDeleted.HasValue == false || med.IsDeleted == false) &&
+                        (string.IsNullOrEmpty(dctId) || med.DctId == dctId) &&
+                        (string.IsNullOrEmpty(patId) || med.PatId == patId) &&
+                        (referRecNo.HasValue == false || med.ParentMedicationRecNo == referRecNo))
+                    .OrderBy(med => med.TransactionDateTime)
+                    .ToArray();
+
+                return CreatePharmacyRequestContainers(requests, requestType);
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
         /// Returns a patient's prescriptions, newest prescription date first, with ties broken by
         /// transaction time, newest first. Returns null if anything throws.
         /// </summary>
@@ -373,6 +499,171 @@ namespace telsaTo.MedicationLibrary
             {
                 _conn = null;
             }
+        }
+
+        /// <summary>
+        /// Returns every patient's prescriptions written from the day of "from" through the day of
+        /// "to", ordered like SearchPrescriptionsByPatientId. Returns null if anything throws.
+        /// </summary>
+        public IEnumerable<PrescriptionContainer> SearchPrescriptionsByDateRange(DateTime from, DateTime to)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                DateTime fromDay, afterToDay;
+                GetSqlDayRange(from, to, out fromDay, out afterToDay);
+
+                return CreatePrescriptionContainers(QueryPrescriptions()
+                    .Where(med => med.PersciptionDate >= fromDay && med.PersciptionDate < afterToDay));
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
+        /// Returns every patient's prescriptions whose pharmacy name contains the given text,
+        /// ordered like SearchPrescriptionsByPatientId. Returns null if anything throws.
+        /// </summary>
+        public IEnumerable<PrescriptionContainer> SearchPrescriptionsByPharmacyName(string pharmacyName)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                return CreatePrescriptionContainers(QueryPrescriptions()
+                    .Where(med => med.Pharmacy.Contains(pharmacyName)));
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
+        /// Returns a patient's pharmacy requests that SearchPrescriptionsByPatientId leaves out
+        /// (open, denied or failed requests, and unapproved RX changes), ordered like it. Returns
+        /// null if anything throws.
+        /// </summary>
+        public IEnumerable<PrescriptionContainer> SearchNonPrescriptionTransactionsByPatientId(string patId)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                IQueryable<talriraEhr_Medication> prescriptions = QueryPrescriptions();
+
+                return CreatePrescriptionContainers(_conn._context.talriraEhr_Medication
+                    .Where(med => med.PatId == patId &&
+                        med.IsPharmacyRequest.HasValue && med.IsPharmacyRequest.Value &&
+                        (med.IsDeleted.HasValue == false || med.IsDeleted == false) &&
+                        !prescriptions.Any(pres => pres.RecNo == med.RecNo)));
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
+        /// Returns one medication record with its doctor and patient, or null when it is missing
+        /// or the query throws.
+        /// </summary>
+        public PrescriptionContainer GetPrescriptionByRecNo(Guid medRecNo)
+        {
+            _conn = null;
+            _conn = new EntityConnectionHelper();
+
+            try
+            {
+                talriraEhr_Medication medication = _conn._context.talriraEhr_Medication.Where(c => c.RecNo == medRecNo).FirstOrDefault();
+                if (medication == null) return null;
+
+                PrescriptionContainer container = new PrescriptionContainer();
+                container.Medication = medication;
+                container.Doctor = _conn._context.talriraDcts.Where(c => c.DctId == medication.DctId).FirstOrDefault();
+                container.Patient = _conn._context.talriraPats.Where(c => c.PatId == medication.PatId).FirstOrDefault();
+                container.RequestType = "Prescription";
+                return container;
+            }
+            catch
+            {
+                return null;
+            }
+            finally
+            {
+                _conn = null;
+            }
+        }
+
+        /// <summary>
+        /// The not deleted records that SearchPrescriptionsByPatientId counts as prescriptions, of
+        /// every patient: records that are no pharmacy request, answered refills whose response
+        /// contains "Approved" or "Printed", and approved RX changes not created for prior
+        /// authorization. Runs on the context in _conn.
+        /// </summary>
+        private IQueryable<talriraEhr_Medication> QueryPrescriptions()
+        {
+            string refill = CommonEnums.PharmacyRequestType.Refill.ToString();
+
+            return _conn._context.talriraEhr_Medication
+                .Where(med => (med.IsDeleted.HasValue == false || med.IsDeleted == false) &&
+                    (med.IsPharmacyRequest.HasValue == false ||
+                    (med.PharmacyRequestType == refill && med.PharmacyRequestResponseDateTime.HasValue &&
+                        (med.PharmacyRequestResponse.Contains("Approved") || med.PharmacyRequestResponse.Contains("Printed"))) ||
+                    (med.IsPharmacyRequest.HasValue == true && med.PharmacyRequestType == "Rx_Change" &&
+                        (med.PharmacyRequestResponse == "RxChg Approved" || med.PharmacyRequestResponse == "RxChg AprvdWithChgs") &&
+                        (med.IsCreatedForRXChangePriorAuth.HasValue == false || med.IsCreatedForRXChangePriorAuth == false))));
+        }
+
+        /// <summary>
+        /// Loads the given records as prescription containers with their doctor and patient (either
+        /// null when not found), newest prescription date first, then newest transaction. As in
+        /// SearchPrescriptionsByPatientId, raw request data, signatures and photos are cleared.
+        /// </summary>
+        private PrescriptionContainer[] CreatePrescriptionContainers(IQueryable<talriraEhr_Medication> medications)
+        {
+            PrescriptionContainer[] prescriptions = (from med in medications
+                                                     join dct in _conn._context.talriraDcts
+                                                     on med.DctId equals dct.DctId into dctGroup
+                                                     join pat in _conn._context.talriraPats
+                                                     on med.PatId equals pat.PatId into patGroup
+                                                     select new PrescriptionContainer()
+                                                     {
+                                                         Medication = med,
+                                                         Doctor = dctGroup.FirstOrDefault(),
+                                                         Patient = patGroup.FirstOrDefault(),
+                                                         RequestType = "Prescription"
+                                                     })
+                                                     .OrderByDescending(c => c.Medication.PersciptionDate)
+                                                     .ThenByDescending(c => c.Medication.TransactionDateTime)
+                                                     .ToArray();
+
+            foreach (PrescriptionContainer prescription in prescriptions)
+            {
+                prescription.Medication.PharmacyRequestRawData = string.Empty;
+                if (prescription.Doctor != null) prescription.Doctor.Signature = null;
+                if (prescription.Patient != null) prescription.Patient.Photo = null;
+            }
+
+            return prescriptions;
         }
 
         /// <summary>
@@ -739,6 +1030,46 @@ namespace telsaTo.MedicationLibrary
             {
                 _conn = null;
             }
+        }
+
+        /// <summary>
+        /// Wraps request records as containers with their patient, doctor, pharmacy, referred
+        /// prescription and the count of requests marked as their duplicates. A null requestType
+        /// lists each under its own PharmacyRequestType.
+        /// </summary>
+        private PharmacyRequestContainer[] CreatePharmacyRequestContainers(talriraEhr_Medication[] requests, string requestType)
+        {
+            // CreatePharmacyReferMinimum opens and clears _conn itself, so the context is kept here.
+            Ehr_RxMedicationEpcsEntities context = _conn._context;
+            List<PharmacyRequestContainer> containers = new List<PharmacyRequestContainer>();
+
+            foreach (talriraEhr_Medication request in requests)
+            {
+                PharmacyRequestContainer container = new PharmacyRequestContainer();
+                container.RequestMedication = CreatePharmacyRequestMinimum(request);
+                container.RequestType = requestType ?? request.PharmacyRequestType;
+                container.Patient = context.talriraPats.Where(c => c.PatId == request.PatId).FirstOrDefault();
+                container.Doctor = CreateDoctorContactInfo(context.talriraDcts.Where(c => c.DctId == request.DctId).FirstOrDefault());
+                container.Pharmacy = CreatePharmacyContactInfo(request.NCPDPID);
+                container.DuplicatedCount = context.talriraEhr_Medication.Count(c => c.DuplicatedPharmacyRequestParent == request.RecNo);
+                container.ReferPrescription = CreatePharmacyReferMinimum(request.RecNo);
+                containers.Add(container);
+            }
+
+            return containers.ToArray();
+        }
+
+        /// <summary>
+        /// Gives the start of the day of "from" and the start of the day after "to", kept within
+        /// SQL Server's datetime range, so DateTime.MinValue and DateTime.MaxValue leave that end
+        /// open.
+        /// </summary>
+        private static void GetSqlDayRange(DateTime from, DateTime to, out DateTime fromDay, out DateTime afterToDay)
+        {
+            DateTime sqlMin = SqlDateTime.MinValue.Value;
+            DateTime sqlMax = SqlDateTime.MaxValue.Value;
+            fromDay = from.Date < sqlMin ? sqlMin : from.Date;
+            afterToDay = to.Date >= sqlMax.Date ? sqlMax : to.Date.AddDays(1);
         }
 
         private DoctorContactInfo CreateDoctorContactInfo(talriraDct dct)
