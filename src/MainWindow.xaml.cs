@@ -18,6 +18,12 @@ namespace telsaTo
             InitializeComponent();
             _patId = patId;
             txtSession.Text = "User " + User.Id + ", patient " + talriraPt.Pat.Name_Full(patId);
+            AddWindow("_Prescriptions", id => new PatientRXEditor(id, User.DctId, User.Id, User.FclId, null));
+            AddWindow("Prescription _history", id => new PrescriptionHistoryPage(id, User.DctId, User.Id, User.FclId, null));
+            AddWindow("_Refill requests", id => new PharmacyRequestsPage(id, User.DctId, User.Id, User.FclId));
+            AddWindow("RX _change requests", id => new RXChangePharmacyRequestsPage(id, User.DctId, User.Id, User.FclId));
+            AddWindow("RX _fill notifications", id => new RxFillPharmacyRequestsPage(id, User.DctId, User.Id, User.FclId));
+            AddWindow("_Commonly used medications", id => new DoctorMedicationListModifyWindow(User.DctId));
         }
 
         private void AddWindow(string header, Func<string, Window> open)
