@@ -122,7 +122,7 @@ namespace telsaTo
             yubiCollection = StoreCollection.Find(X509FindType.FindByIssuerDistinguishedName, "CN=Carillon PKI Services CA 1, OU=Certification Authorities, O=Carillon Information Security Inc., C=CA", false);
             if (yubiCollection.Count == 0)
                 yubiCollection = StoreCollection.Find(X509FindType.FindByIssuerDistinguishedName, "CN=Carillon PKI Services CA 2, OU=Certification Authorities, O=Carillon Information Security Inc., C=CA", false);
-            if (yubiCollection.Count > 1)
+            if (yubiCollection.Count > 0)
             {
                 try
                 {
@@ -197,7 +197,8 @@ namespace telsaTo
 
         private void MenuItem_Click(object sender, RoutedEventArgs e)
         {
-            autenticate();
+            if (validate())
+                autenticate();
 
         }
 

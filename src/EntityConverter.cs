@@ -527,10 +527,10 @@ namespace telsaTo
         /// </summary>
         /// <param name="localDct"></param>
         /// <returns></returns>
-        private RXServiceReference.talriraDct LocalToLibDoctor(talriraDct localDct)
+        public RXServiceReference.talriraDct LocalToLibDoctor(talriraDct localDct)
         {
-            // Builds a new service doctor from the local one, copying each field directly. This
-            // method is private and is not called by the container conversion, which sends only
+            // Builds a new service doctor from the local one, copying each field directly, for the
+            // prescriber registration. The container conversion does not call it: it sends only
             // DctId, FullName and Phone.
             RXServiceReference.talriraDct doctor = new RXServiceReference.talriraDct();
 

@@ -236,9 +236,8 @@ namespace telsaTo
         }
         else
         {
-          // Here med is the last medication found by the loop, not necessarily a controlled one,
-          // and its own Pharmacy field is used instead of the pharmacy passed in.
-          SaveToAuditLog(med.DctId, med.PatId, Pat.Name_Full(med.PatId), "ControlledSubstance", "Signed/Send", med.MdName + " Signed and Transmitted to Pharmacy " + med.Pharmacy, "Success", false);
+          // Here med is the last medication found by the loop, not necessarily a controlled one.
+          SaveToAuditLog(med.DctId, med.PatId, Pat.Name_Full(med.PatId), "ControlledSubstance", "Signed/Send", med.MdName + " Signed and Transmitted to Pharmacy " + phName, "Success", false);
         }
 
         #endregion ----futher code added to audit log controlled substance send to pharmacy ----

@@ -1076,6 +1076,19 @@ namespace telsaTo
         }
 
         /// <summary>
+        /// Sends the prescriber shown in the panel to the RX service; the reply handler above
+        /// reports the result and reloads the prescriber.
+        /// </summary>
+        private void btnRegisterPrescriber_Click(object sender, RoutedEventArgs e)
+        {
+            talriraDct dctInfo = PrescriberInfoPanel.DataContext as talriraDct;
+            if (dctInfo == null) return;
+            busyIndicator.BusyContent = "Synchronizing prescriber " + _dctId + "... Please wait.";
+            busyIndicator.IsBusy = true;
+            _rxService.RegisterPrescriberAsync(_dctId, false, new EntityConverter().LocalToLibDoctor(dctInfo), _companyId);
+        }
+
+        /// <summary>
         /// A non-prescriber can still add and print medications. Only sending, eligibility and
         /// medication history are disabled.
         /// </summary>
@@ -2087,7 +2100,7 @@ namespace telsaTo
             {
                 // The password is asked only when every controlled row passed the DEA match above.
                 DoctorPassword passwordform = new DoctorPassword(medications);
-                passwordform.autenticate();
+                passwordform.ShowDialog();
                 AllowToSign = passwordform.IsValid;
 
             }
@@ -2362,7 +2375,10 @@ namespace telsaTo
                 string pharmacyServiceLevelError = IsPharmacyServiceLevelValid(_ehrMedicationList.Where(c => c.Printit.HasValue && c.Printit.Value == true).ToList<talriraEhr_Medication>());
 
                 if (!string.IsNullOrEmpty(pharmacyServiceLevelError))
+                {
                     MessageBox.Show("Please select another pharmacy.\n\r The selected pharmacy does not satisfy the required service level criteria for the selected medication(s).\n\r" + pharmacyServiceLevelError, "Select another pharmacy.", System.Windows.MessageBoxButton.OK, MessageBoxImage.Information);
+                    ShowPharmacySelection();
+                }
                 else
                 {
                     if (_isControlledSubstance && (dctInfo.DrgId == null || dctInfo.DrgId == ""))

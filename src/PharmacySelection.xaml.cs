@@ -220,8 +220,8 @@ namespace telsaTo
                 _conn = new EntityConnectionHelper();
                 List<talriraEhr_SS_Eligibility> elibilities = new List<talriraEhr_SS_Eligibility>();
                 elibilities = _conn._context.talriraEhr_SS_Eligibility.Where(o => o.PatId == patId).ToList<talriraEhr_SS_Eligibility>();
-                RxEligibilityLoad_Completed(elibilities);
                 gridCoorBenefit.ItemsSource = elibilities;
+                RxEligibilityLoad_Completed(elibilities);
             }
             catch (Exception ex)
             {
@@ -264,8 +264,7 @@ namespace telsaTo
                     gridCoorBenefit.Visibility = Visibility.Visible;
                     txtEligibilityMessage.Text = elCount.ToString() + " coverage(s) information found for this patient.";
                     // Only the first stored row flagged as selected is preselected, and the others
-                    // are ignored. Setting SelectedItem before ItemsSource is assigned in the
-                    // callers may not take effect.
+                    // are ignored. The callers assign ItemsSource first, so the row can be selected.
                     foreach (talriraEhr_SS_Eligibility el in loadOpEligibility)
                     {
                         if (el.IsSelected == true)
@@ -309,8 +308,8 @@ namespace telsaTo
             {
                 List<talriraEhr_SS_Eligibility> elibilities = new List<talriraEhr_SS_Eligibility>();
                 elibilities = _conn._context.talriraEhr_SS_Eligibility.Where(o => o.PatId == _patId).ToList<talriraEhr_SS_Eligibility>();
-                RxEligibilityLoad_Completed(elibilities);
                 gridCoorBenefit.ItemsSource = elibilities;
+                RxEligibilityLoad_Completed(elibilities);
             }
             catch (Exception ex)
             {
