@@ -578,6 +578,7 @@ namespace telsaTo
             doctor.MedicareNo = localDct.MedicareNo;
             doctor.Mi = localDct.Mi;
             doctor.MonarchId = localDct.MonarchId;
+            doctor.NPI = localDct.NPI;
             doctor.NM108_Id_Code_Qual = localDct.NM108_Id_Code_Qual;
             doctor.NM109_Id_Code = localDct.NM109_Id_Code;
             doctor.Opt = localDct.Opt;

@@ -119,7 +119,7 @@ namespace telsaTo.Tests
             public PharmacyRequestContainer EndCreatePharmacyRequestContainer(IAsyncResult result) { throw new NotSupportedException(); }
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

@@ -1,0 +1,120 @@
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.ServiceModel;
+using System.Threading;
+using telsaTo.RXServiceReference;
+using Xunit;
+using Svc = telsaTo.RXServiceReference;
+
+namespace telsaTo.Tests
+{
+    public class SendPrescriptionTests
+    {
+        /// <summary>
+        /// The two operations of the RX service contract that the send and the prescriber
+        /// synchronization call, under the contract's own name and actions.
+        /// </summary>
+        [ServiceContract(Name = "WpfRxService", Namespace = "")]
+        public interface SendingContract
+        {
+            [OperationContract(Action = "urn:WpfRxService/SendPrescription", ReplyAction = "urn:WpfRxService/SendPrescriptionResponse")]
+            string SendPrescription(ObservableCollection<Guid> medRecNoList, string dctId, string dctSPI, string pharmacyId, Svc.talriraEhr_SS_Eligibility coorBenefit, string userId);
+
+            [OperationContract(Action = "urn:WpfRxService/RegisterPrescriber", ReplyAction = "urn:WpfRxService/RegisterPrescriberResponse")]
+            string RegisterPrescriber(string dctId, bool setPrescriberInactive, Svc.talriraDct dct, string companyId);
+        }
+
+        [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+        private class SendingService : SendingContract
+        {
+            public string SendPrescription(ObservableCollection<Guid> medRecNoList, string dctId, string dctSPI, string pharmacyId, Svc.talriraEhr_SS_Eligibility coorBenefit, string userId)
+            {
+                return string.Join("|", string.Join(",", medRecNoList), dctId, dctSPI, pharmacyId,
+                    coorBenefit == null ? "no benefit" : coorBenefit.PBMSenderId + "/" + coorBenefit.PatPBMUniqueId, userId);
+            }
+
+            public string RegisterPrescriber(string dctId, bool setPrescriberInactive, Svc.talriraDct dct, string companyId)
+            {
+                return string.Join("|", dctId, setPrescriberInactive, dct.NPI, dct.SPI, dct.DrgId, companyId);
+            }
+        }
+
+        /// <summary>
+        /// Starts the call on a client of a service hosted here and returns its completed event.
+        /// </summary>
+        private static T Call<T>(Action<WpfRxServiceClient, EventHandler<T>> start) where T : AsyncCompletedEventArgs
+        {
+            string address = "http://localhost:" + ServiceReferenceTests.FreePort() + "/WpfRxService";
+            ServiceHost host = new ServiceHost(new SendingService());
+            host.AddServiceEndpoint(typeof(SendingContract), new BasicHttpBinding(), address);
+            host.Open();
+            try
+            {
+                WpfRxServiceClient client = new WpfRxServiceClient(new BasicHttpBinding(), new EndpointAddress(address));
+                T completed = null;
+                ManualResetEvent done = new ManualResetEvent(false);
+                start(client, (s, e) => { completed = e; done.Set(); });
+                Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)));
+                Assert.Null(completed.Error);
+                client.Close();
+                return completed;
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        [Fact]
+        public void SendingCarriesTheSelectedCoverageToTheService()
+        {
+            // As PatientRXEditor.Send does: the benefit picked with the pharmacy goes out converted
+            // to the service's eligibility.
+            telsaTo.talriraEhr_SS_Eligibility benefit = new telsaTo.talriraEhr_SS_Eligibility { PatId = "P1", PBMSenderId = "T00000000020315", PatPBMUniqueId = "U42" };
+            Guid med = Guid.NewGuid();
+            SendPrescriptionCompletedEventArgs completed = Call<SendPrescriptionCompletedEventArgs>((client, handler) =>
+            {
+                client.SendPrescriptionCompleted += handler;
+                client.SendPrescriptionAsync(new ObservableCollection<Guid> { med }, "DCT1", "SPI1", "1234567",
+                    new EntityConverter().LocalToLibEligibility(benefit), "USER1");
+            });
+            Assert.Equal(med + "|DCT1|SPI1|1234567|T00000000020315/U42|USER1", completed.Result);
+        }
+
+        [Fact]
+        public void SynchronizingThePrescriberSendsItsRecord()
+        {
+            telsaTo.talriraDct dct = new telsaTo.talriraDct { DctId = "DCT1", NPI = "1234567893", SPI = "SPI1", DrgId = "AB1234563" };
+            RegisterPrescriberCompletedEventArgs completed = Call<RegisterPrescriberCompletedEventArgs>((client, handler) =>
+            {
+                client.RegisterPrescriberCompleted += handler;
+                client.RegisterPrescriberAsync("DCT1", false, new EntityConverter().LocalToLibDoctor(dct), "CO1");
+            });
+            Assert.Equal("DCT1|False|1234567893|SPI1|AB1234563|CO1", completed.Result);
+        }
+
+        /// <summary>
+        /// The picker hands the service's pharmacy to the editor as the local one, whose service
+        /// level (text) the send checks; the picker converts it back to show the store.
+        /// </summary>
+        [Fact]
+        public void ThePickedPharmacyKeepsItsServiceLevelBothWays()
+        {
+            EntityConverter converter = new EntityConverter();
+            Svc.talriraPharmacy picked = new Svc.talriraPharmacy { NCPDPID = "1234567", StoreName = "Main St Pharmacy", SureScriptsServiceLevel = 2049 };
+
+            telsaTo.talriraPharmacy local = converter.LibPharmacyToModelPharmacy(picked);
+            Assert.Equal("2049", local.SureScriptsServiceLevel);
+            Assert.Null(local.SureScriptsOldServiceLevel);
+            Assert.Equal("1234567", local.NCPDPID);
+
+            Svc.talriraPharmacy back = converter.ModelPharmacyToServicePharmacy(local);
+            Assert.Equal((short)2049, back.SureScriptsServiceLevel);
+            Assert.Equal("Main St Pharmacy", back.StoreName);
+
+            local.SureScriptsServiceLevel = "n/a";
+            Assert.Null(converter.ModelPharmacyToServicePharmacy(local).SureScriptsServiceLevel);
+        }
+    }
+}
