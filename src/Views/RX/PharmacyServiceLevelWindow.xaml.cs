@@ -11,11 +11,11 @@ namespace telsaTo.Views.RX
         public PharmacyServiceLevelWindow()
         {
             InitializeComponent();
+            pharServiceLevel.Content = _serviceLevelContent;
         }
 
         /// <summary>
-        /// Setting this also updates the label; until then the label shows nothing, although the
-        /// getter returns the default text.
+        /// Setting this also updates the label, which shows the default text until then.
         /// </summary>
         public string ServiceLevelContent
         {
