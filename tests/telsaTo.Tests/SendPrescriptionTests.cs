@@ -9,6 +9,11 @@ using Svc = telsaTo.RXServiceReference;
 
 namespace telsaTo.Tests
 {
+    /// <summary>
+    /// Not run beside the other clients of the RX service: Mono's settings reader is not safe
+    /// when two clients read the endpoint settings at once.
+    /// </summary>
+    [Collection("RX service")]
     public class SendPrescriptionTests
     {
         /// <summary>

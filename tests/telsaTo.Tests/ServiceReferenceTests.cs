@@ -9,6 +9,7 @@ using Xunit;
 
 namespace telsaTo.Tests
 {
+    [Collection("RX service")]
     public class ServiceReferenceTests
     {
         /// <summary>
