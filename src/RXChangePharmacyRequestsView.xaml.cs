@@ -403,6 +403,7 @@ namespace telsaTo
                         List<PharmacyRequestContainer> _pharReqList = pharReqContainer.ToList();
                         _pharReqList.Remove(_container);
                         pharReqContainer = _pharReqList.ToArray();
+                        gridPharmacyRequests.ItemsSource = pharReqContainer;
                     }
                 }
                 MessageBox.Show("Pharmacy request transferred to prescriber " + result.FullName + " successfully.");
