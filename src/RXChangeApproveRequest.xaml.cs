@@ -125,7 +125,7 @@ namespace telsaTo
 
     /// <summary>
     /// Prints only the single requested medication. Afterwards it marks that record printed and its
-    /// refills processed, so this must run only after a successful approval.
+    /// RX change order processed, so this must run only after a successful approval.
     /// </summary>
     void ShowPrescriptionPrint()
     {
@@ -158,7 +158,7 @@ namespace telsaTo
             if (_currentPharmacyRequestContainer != null)
               if (_currentPharmacyRequestContainer.RequestMedication != null)
                 if (_currentPharmacyRequestContainer.RequestMedication.MedRecNo != null)
-                  rxHelper.UpdateEhrOrdersRefillsProcessed((Guid)_currentPharmacyRequestContainer.RequestMedication.MedRecNo);
+                  rxHelper.UpdateEhrOrdersRxChangeProcessed((Guid)_currentPharmacyRequestContainer.RequestMedication.MedRecNo);
             
           }
         }
@@ -459,7 +459,7 @@ namespace telsaTo
         _lastApproveSuccess = true;
 
         // In send mode, only the RxChange-processed flag is set. In print mode,
-        // ShowPrescriptionPrint marks the record printed and its refills processed.
+        // ShowPrescriptionPrint marks the record printed and its RX change order processed.
         if (_approveAndPrintOnly == false)
         {
           MessageBox.Show(e.Result, "Information", MessageBoxButton.OK);

@@ -88,6 +88,7 @@ namespace telsaTo
                 if (!_isHistoryRequestsLoaded)
                 {
                     _isHistoryRequestsLoaded = true;
+                    ucPrescriptionHistoryView.LoadPrescriptionHistoryForPatient(_patId);
                 }
             }
         }

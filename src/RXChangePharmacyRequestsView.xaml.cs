@@ -756,8 +756,8 @@ namespace telsaTo
 
 
         /// <summary>
-        /// The resolved window is created once and reused, with its Closed handler attached only at
-        /// creation. The reload runs only on a true DialogResult.
+        /// A closed window cannot be shown again, so the next Resolved click creates a new one. The
+        /// reload runs only on a true DialogResult.
         /// </summary>
         private void ResolvedWindow_Closed(object sender, EventArgs e)
         {
@@ -765,6 +765,7 @@ namespace telsaTo
             {
                 LoadData(string.Empty);
             }
+            _resolvedWindow = null;
         }
 
         private void btnRefresh_Click(object sender, RoutedEventArgs e)

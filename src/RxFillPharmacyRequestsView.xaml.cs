@@ -284,8 +284,7 @@ namespace telsaTo
 
         private void btnResolved_Click(object sender, RoutedEventArgs e)
         {
-            // One dialog instance is kept for the life of the view, so its Closed handler is
-            // attached only once. Its DataContext is set again on every click.
+            // A new dialog is made after each close, since a closed window cannot be shown again.
             if (_resolvedWindow == null)
             {
                 _resolvedWindow = new ResolvedWindow(_userId);
@@ -304,6 +303,7 @@ namespace telsaTo
                 // later reloads after linking a patient.
                 LoadData("");
             }
+            _resolvedWindow = null;
         }
 
         private void btnShowPotentialMatchPats_Click(object sender, RoutedEventArgs e)
