@@ -385,7 +385,7 @@ namespace telsaTo
 
             medication.PharmacyPatId = medToCopyFrom.PharmacyPatId;
             medication.PharmacyPatFirstName = medToCopyFrom.PharmacyPatFirstName;
-            medication.PharmacyPatFirstName = medToCopyFrom.PharmacyPatFirstName;
+            medication.PharmacyPatLastName = medToCopyFrom.PharmacyPatLastName;
             medication.PharmacyPatAddr1 = medToCopyFrom.PharmacyPatAddr1;
             medication.PharmacyPatAddr2 = medToCopyFrom.PharmacyPatAddr2;
             medication.PharmacyPatCity = medToCopyFrom.PharmacyPatCity;

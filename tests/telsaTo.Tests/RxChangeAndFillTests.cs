@@ -17,8 +17,7 @@ namespace telsaTo.Tests
             {
                 RequestMedication = new PharmacyRequestMinimum { MedRecNo = Guid.NewGuid(), Qty = "30", NoRefills = "2", DaysSupply = 30 },
                 ReferPrescription = new PharmacyRequestMinimum { MedRecNo = refRecNo },
-                Doctor = new DoctorContactInfo { DctId = "D1" },
-                RequestType = CommonEnums.PharmacyRequestType.RX_Change.ToString()
+                Doctor = new DoctorContactInfo { DctId = "D1" }
             };
 
             RXServiceReference.PharmacyRequestContainer original = new EntityConverter().LocalToLibPharmacyContainer(local);
