@@ -708,7 +708,7 @@ namespace telsaTo
             _linkedPatientRequestContainer = _container;
             if (_linkedPatientRequestContainer != null && _linkedPatientRequestContainer.RequestMedication != null)
             {
-                rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId);
+                _rxService_CreateAndAssociatePatientRecordFromPharmacyInfoCompleted(rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId));
             }
             else
                 MessageBox.Show("No pharmacy request selected.");
