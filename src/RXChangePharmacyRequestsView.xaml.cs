@@ -403,6 +403,7 @@ namespace telsaTo
                         List<PharmacyRequestContainer> _pharReqList = pharReqContainer.ToList();
                         _pharReqList.Remove(_container);
                         pharReqContainer = _pharReqList.ToArray();
+                        gridPharmacyRequests.ItemsSource = pharReqContainer;
                     }
                 }
                 MessageBox.Show("Pharmacy request transferred to prescriber " + result.FullName + " successfully.");
@@ -707,7 +708,7 @@ namespace telsaTo
             _linkedPatientRequestContainer = _container;
             if (_linkedPatientRequestContainer != null && _linkedPatientRequestContainer.RequestMedication != null)
             {
-                rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId);
+                _rxService_CreateAndAssociatePatientRecordFromPharmacyInfoCompleted(rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId));
             }
             else
                 MessageBox.Show("No pharmacy request selected.");
@@ -755,8 +756,8 @@ namespace telsaTo
 
 
         /// <summary>
-        /// The resolved window is created once and reused, with its Closed handler attached only at
-        /// creation. The reload runs only on a true DialogResult.
+        /// A closed window cannot be shown again, so the next Resolved click creates a new one. The
+        /// reload runs only on a true DialogResult.
         /// </summary>
         private void ResolvedWindow_Closed(object sender, EventArgs e)
         {
@@ -764,6 +765,7 @@ namespace telsaTo
             {
                 LoadData(string.Empty);
             }
+            _resolvedWindow = null;
         }
 
         private void btnRefresh_Click(object sender, RoutedEventArgs e)
