@@ -2301,7 +2301,7 @@ namespace telsaTo
         {
             AddNewDrugWindow addNew = new AddNewDrugWindow(defaultMdName);
             addNew.Closed += new EventHandler(addNewDrugWin_Closed);
-            addNew.Show();
+            addNew.ShowDialog();
         }
 
         /// <summary>
