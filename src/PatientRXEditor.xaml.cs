@@ -108,6 +108,9 @@ namespace telsaTo
                 if (string.IsNullOrEmpty(_fclId)) _fclId = talriraSysUsers.User.FclId;
 
                 this.Unloaded += new RoutedEventHandler(PatientRXEditor_Unloaded);
+                InitializeSearchElements();
+                ucDoctorCommonMedications.MedicationSelected += DoctorCommonMedications_MedicationSelected;
+                ucPatientPreviousMedications.MedicationSelected += PreviousPatientMedicationSelected;
             }
             catch (Exception ex)
             {
