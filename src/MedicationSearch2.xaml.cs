@@ -719,7 +719,9 @@ namespace telsaTo
                     }
                     else
                     {
-                        result = true;
+                        // A schedule II-V drug whose class is not verified needs the prescriber to
+                        // accept the disclaimer before the entry is validated.
+                        result = new DrugDisclaimerWindow().ShowDialog() == true;
                         if(result)
                           result = ValidateData2();
                     }

@@ -2361,6 +2361,8 @@ namespace telsaTo
                 NewRXConfirmationWindow confirmWindow = null;
                 talriraDct dctInfo = PrescriberInfoPanel.DataContext as talriraDct;
                 talriraPat patInfo = GetPatientData(_patId);
+                // Every field a checked controlled row still lacks is listed at once in a MessageWindow.
+                string[] csMessages = patInfo == null ? new string[0] : _ehrMedicationList.Where(c => c.Printit == true && (c.DEAScheduleClass ?? 0) >= 2).SelectMany(c => ValidateForControlledSubstances(c)).Distinct().ToArray();
                 // Only checked rows are tested against the pharmacy's service level.
                 string pharmacyServiceLevelError = IsPharmacyServiceLevelValid(_ehrMedicationList.Where(c => c.Printit.HasValue && c.Printit.Value == true).ToList<talriraEhr_Medication>());
 
@@ -2374,6 +2376,8 @@ namespace telsaTo
                     {
                         MessageBox.Show("Please add complete address for this provider: " + dctInfo.DctId, "Address is missing.", MessageBoxButton.OK, MessageBoxImage.Information);
                     }
+                    else if (csMessages.Length > 0)
+                        new MessageWindow { Messages = csMessages }.ShowDialog();
                     else
                     {
                         if (patInfo != null)
