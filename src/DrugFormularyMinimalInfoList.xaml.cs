@@ -156,6 +156,7 @@ namespace telsaTo
             try {
                 // Any failure from the helper is reported to the user in a message box.
                 rxHelper.SetRxEligibilityAsDefault(this.PatientId, ph.PBMSenderId, ph.PatientPBMUniqueId);
+                if (OnDefaultBenefitChanged != null) OnDefaultBenefitChanged(this, e);
             }catch (Exception error) {
                 MessageBox.Show(error.Message);
             }            
