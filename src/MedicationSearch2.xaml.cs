@@ -1090,7 +1090,7 @@ namespace telsaTo
                     edRefillNoL.Visibility = Visibility.Hidden;
                 }
 
-                _savedDEAScheduleNum = ConvertDEAClassString(_currentDEAClass.Value);
+                _savedDEAScheduleNum = ConvertDEAClassString(_currentDEAClass ?? 0);
             if (proceedToSync) DoSyncFromSelectedSearchMedication(sel);
             }
             else
@@ -1478,7 +1478,7 @@ namespace telsaTo
         {
             Exception error = e.Error;
             ObservableCollection<DrugContainerPediatric> result = null;
-			if (e.Result != null)
+			if (e.Error == null && e.Result != null)
 			{
 				result = new ObservableCollection<DrugContainerPediatric>();
 				foreach (var r in e.Result)
