@@ -67,7 +67,7 @@ namespace telsaTo
             DrugFormularyCoverageInfoWindow window = new DrugFormularyCoverageInfoWindow();
             // The coverage window receives the whole DrugProductDetail held by this panel.
             window.DataContext = this.DataContext;
-            window.Show();
+            window.ShowDialog();
         }
 
         /// <summary>
