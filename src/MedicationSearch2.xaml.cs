@@ -719,7 +719,9 @@ namespace telsaTo
                     }
                     else
                     {
-                        result = true;
+                        // A schedule II-V drug whose class is not verified needs the prescriber to
+                        // accept the disclaimer before the entry is validated.
+                        result = new DrugDisclaimerWindow().ShowDialog() == true;
                         if(result)
                           result = ValidateData2();
                     }
@@ -1088,7 +1090,7 @@ namespace telsaTo
                     edRefillNoL.Visibility = Visibility.Hidden;
                 }
 
-                _savedDEAScheduleNum = ConvertDEAClassString(_currentDEAClass.Value);
+                _savedDEAScheduleNum = ConvertDEAClassString(_currentDEAClass ?? 0);
             if (proceedToSync) DoSyncFromSelectedSearchMedication(sel);
             }
             else
@@ -1476,7 +1478,7 @@ namespace telsaTo
         {
             Exception error = e.Error;
             ObservableCollection<DrugContainerPediatric> result = null;
-			if (e.Result != null)
+			if (e.Error == null && e.Result != null)
 			{
 				result = new ObservableCollection<DrugContainerPediatric>();
 				foreach (var r in e.Result)

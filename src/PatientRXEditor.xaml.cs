@@ -108,6 +108,9 @@ namespace telsaTo
                 if (string.IsNullOrEmpty(_fclId)) _fclId = talriraSysUsers.User.FclId;
 
                 this.Unloaded += new RoutedEventHandler(PatientRXEditor_Unloaded);
+                InitializeSearchElements();
+                ucDoctorCommonMedications.MedicationSelected += DoctorCommonMedications_MedicationSelected;
+                ucPatientPreviousMedications.MedicationSelected += PreviousPatientMedicationSelected;
             }
             catch (Exception ex)
             {
@@ -2301,7 +2304,7 @@ namespace telsaTo
         {
             AddNewDrugWindow addNew = new AddNewDrugWindow(defaultMdName);
             addNew.Closed += new EventHandler(addNewDrugWin_Closed);
-            addNew.Show();
+            addNew.ShowDialog();
         }
 
         /// <summary>
@@ -2358,6 +2361,8 @@ namespace telsaTo
                 NewRXConfirmationWindow confirmWindow = null;
                 talriraDct dctInfo = PrescriberInfoPanel.DataContext as talriraDct;
                 talriraPat patInfo = GetPatientData(_patId);
+                // Every field a checked controlled row still lacks is listed at once in a MessageWindow.
+                string[] csMessages = patInfo == null ? new string[0] : _ehrMedicationList.Where(c => c.Printit == true && (c.DEAScheduleClass ?? 0) >= 2).SelectMany(c => ValidateForControlledSubstances(c)).Distinct().ToArray();
                 // Only checked rows are tested against the pharmacy's service level.
                 string pharmacyServiceLevelError = IsPharmacyServiceLevelValid(_ehrMedicationList.Where(c => c.Printit.HasValue && c.Printit.Value == true).ToList<talriraEhr_Medication>());
 
@@ -2371,6 +2376,8 @@ namespace telsaTo
                     {
                         MessageBox.Show("Please add complete address for this provider: " + dctInfo.DctId, "Address is missing.", MessageBoxButton.OK, MessageBoxImage.Information);
                     }
+                    else if (csMessages.Length > 0)
+                        new MessageWindow { Messages = csMessages }.ShowDialog();
                     else
                     {
                         if (patInfo != null)
