@@ -74,6 +74,7 @@ namespace telsaTo
             // the check boxes are not bound.
             talriraMedication newMed = DataContainer.DataContext as talriraMedication;
             AddNewMedicationToLocalDb(newMed);
+            DialogResult = true;
         }
         #endregion
         #region private methods

@@ -348,8 +348,8 @@ namespace telsaTo
                     m.StopDate = indicationDate;
                 }
 
-                // GetPatientActiveMedications nulls _conn in its finally block, so this check
-                // always creates a new helper before saving.
+                // The changes are saved on the context the query ran on, which
+                // GetPatientActiveMedications leaves in _conn.
                 if (this._conn == null)
                     this._conn = new EntityConnectionHelper();
 
@@ -438,10 +438,6 @@ namespace telsaTo
             {
                 MessageBox.Show(e.Message);
                 return null;
-            }
-            finally
-            {
-                this._conn = null;
             }
         }
 

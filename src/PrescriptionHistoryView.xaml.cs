@@ -685,6 +685,12 @@ namespace telsaTo
         {
             PrintPrescription();
         }
+        private void btnViewPrescription_Click(object sender, RoutedEventArgs e)
+        {
+            PrescriptionContainer container = gridPrescriptions.SelectedItem as PrescriptionContainer;
+            if (container != null)
+                new PrescriptionViewWindow(container.Medication).ShowDialog();
+        }
         private void edSearchValue_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Enter)

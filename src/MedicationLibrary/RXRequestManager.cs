@@ -388,27 +388,14 @@ namespace telsaTo.MedicationLibrary
 
             try
             {
-                string refill = CommonEnums.PharmacyRequestType.Refill.ToString();
                 string approved = CommonEnums.PharmacyRequestResponseType.Approved.ToString();
                 string approvedWithChanges = CommonEnums.PharmacyRequestResponseType.ApprovedWithChanges.ToString();
 
-                // A row is included if it is not a pharmacy request at all, or an answered refill
-                // whose response contains "Approved" or "Printed", or an RX change answered "RxChg
-                // Approved" or "RxChg AprvdWithChgs" that was not created for prior authorization.
-                // Contains matches substrings, so any response text holding "Approved" qualifies.
-                var prescriptions = (from med in _conn._context.talriraEhr_Medication
+                // The rows are those QueryPrescriptions counts as prescriptions.
+                var prescriptions = (from med in QueryPrescriptions()
                                      join dct in _conn._context.talriraDcts
                                      on med.DctId equals dct.DctId into dctGroup
-                                     where med.PatId == patId &&
-                                           (med.IsDeleted.HasValue == false || med.IsDeleted == false) &&
-                                           (med.IsPharmacyRequest.HasValue == false ||
-                                           (med.PharmacyRequestType == refill && med.PharmacyRequestResponseDateTime.HasValue &&
-                                                (med.PharmacyRequestResponse.Contains("Approved") || med.PharmacyRequestResponse.Contains("Printed"))) ||
-                                            (med.IsPharmacyRequest.HasValue == true && med.PharmacyRequestType == "Rx_Change" &&
-                                                 (med.PharmacyRequestResponse == "RxChg Approved" || med.PharmacyRequestResponse == "RxChg AprvdWithChgs")
-                                                 && (med.IsCreatedForRXChangePriorAuth.HasValue == false || med.IsCreatedForRXChangePriorAuth == false)
-                                             )
-                                           )
+                                     where med.PatId == patId
                                      select new PrescriptionContainer()
                                      {
                                          // The group join keeps medications that have no matching
