@@ -238,9 +238,9 @@ namespace telsaTo
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The BackgroundWorker was created on the UI thread, so this handler runs there and
-            // may bind the grid. The list passed is whatever DoWork stored, or the previous list
-            // when DoWork threw, since e.Error is not read.
-            _rxService_SearchPrescriptionsByPatientIdCompleted(_queryUnfilteredMedHistoryList);
+            // may bind the grid. The list passed is whatever DoWork stored, or null when DoWork
+            // threw.
+            _rxService_SearchPrescriptionsByPatientIdCompleted(e.Error == null ? _queryUnfilteredMedHistoryList : null);
         }
         void bw_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -294,9 +294,10 @@ namespace telsaTo
                         gridPrescriptions.ItemsSource = null;
                         pagerPrescriptions.Content = null;
                         txtStatusMessage.Text = string.Empty;
-                        // An empty or not yet loaded list clears the grid and starts a background
-                        // load. The grid is bound again when the load completes.
-                        if (!bw.IsBusy)
+                        // An empty list clears the grid. One not yet loaded by a patient search
+                        // (the refill-denied list is still null) also starts a background load,
+                        // and the grid is bound again when the load completes.
+                        if (!bw.IsBusy && _queryRefilDeniedMedHistoryList == null)
                         {
                             bw.RunWorkerAsync();
                         }
@@ -336,7 +337,7 @@ namespace telsaTo
                         gridPrescriptions.ItemsSource = null;
                         pagerPrescriptions.Content = null;
                         txtStatusMessage.Text = string.Empty;
-                        if (!bw.IsBusy)
+                        if (!bw.IsBusy && _queryRefilDeniedMedHistoryList == null)
                         {
                             bw.RunWorkerAsync();
                         }
