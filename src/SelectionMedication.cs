@@ -10,14 +10,14 @@ namespace telsaTo
     {
         
 
-        public bool IsSelected;
+        public bool IsSelected { get; set; }
 
        
 
 
-        public talriraMedication Medication;
+        public talriraMedication Medication { get; set; }
 
-        public string MedClass;
+        public string MedClass { get; set; }
 
     }
 }
