@@ -29,7 +29,7 @@ namespace telsaTo
         private void AddWindow(string header, Func<string, Window> open)
         {
             MenuItem item = new MenuItem { Header = header };
-            item.Click += (s, e) => open(_patId).Show();
+            item.Click += (s, e) => open(_patId).ShowDialog();
             menuWindows.Items.Add(item);
         }
     }
