@@ -122,19 +122,9 @@ namespace telsaTo
         {
             if (string.IsNullOrEmpty(_currentPharmacyRequest.RequestMedication.PharmacyNCPDPID))
                 _currentPharmacyRequest.RequestMedication.PharmacyNCPDPID = _currentPharmacyRequest.Pharmacy.NCPDPID;
-            PharmacyRequestMinimum medToCopyFrom = _currentPharmacyRequest.RequestMedication;
-            PatientRXEditor newPrescriptionWindow = new PatientRXEditor(medToCopyFrom.PatId, 
-                _currentPharmacyRequest.Doctor.DctId, _userId, "", null);
-            newPrescriptionWindow.Load(medToCopyFrom.PatId, medToCopyFrom.DctId, talriraSys.Sys.getDate());
-            if (medToCopyFrom != null)
-            {
-                if (!string.IsNullOrEmpty(medToCopyFrom.PharmacyNCPDPID))
-                    newPrescriptionWindow.SendToPharmacyId = medToCopyFrom.PharmacyNCPDPID;
-                newPrescriptionWindow.SetupNewMedicationForFollowUp(medToCopyFrom);
-            }
-            // Modify the window so the we can tell which window is open.
-            newPrescriptionWindow.ShowInTaskbar = false;
-            newPrescriptionWindow.ShowDialog();
+            // CreatePrescriptionWindow opens PatientRXEditor on the request's patient, doctor and
+            // pharmacy, set up to copy the denied medication.
+            new CreatePrescriptionWindow(_currentPharmacyRequest.RequestMedication, _userId).ShowDialog();
         }
 
         /// <summary>

@@ -435,6 +435,7 @@ namespace telsaTo
                 }
 
                 gridPharmacyRequests.ItemsSource = pharReqContainer;
+                pagerPharmacyRequests.Content = CollectionViewSource.GetDefaultView(pharReqContainer);
 
                 bool automaticSelectRequestFound = false;
                 if (pharReqContainer != null)
@@ -736,7 +737,7 @@ namespace telsaTo
 
             if (_linkedPatientRequestContainer != null && _linkedPatientRequestContainer.RequestMedication != null)
             {
-                rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId);
+                _rxService_CreateAndAssociatePatientRecordFromPharmacyInfoCompleted(rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId));
             }
             else
                 MessageBox.Show("No pharmacy request selected.");
@@ -777,10 +778,6 @@ namespace telsaTo
             }
         }
 
-        /// <summary>
-        /// The Closed handler is attached once, when the window is first created, so repeated
-        /// clicks do not stack handlers.
-        /// </summary>
         private void ResolvedWindow_Closed(object sender, EventArgs e)
         {
             if (_resolvedWindow.DialogResult == true)
@@ -796,11 +793,8 @@ namespace telsaTo
 
         private void btnResolved_Click(object sender, RoutedEventArgs e)
         {
-            if (_resolvedWindow == null)
-            {
-                _resolvedWindow = new ResolvedWindow(_userId);
-                _resolvedWindow.Closed += new EventHandler(ResolvedWindow_Closed);
-            }
+            _resolvedWindow = new ResolvedWindow(_userId);
+            _resolvedWindow.Closed += new EventHandler(ResolvedWindow_Closed);
 
             _resolvedWindow.DataContext = gridPharmacyRequests.SelectedItem as MedicationLibrary.PharmacyRequestContainer;
             _resolvedWindow.ShowDialog();

@@ -75,6 +75,7 @@ namespace telsaTo
                 {
                     returnMessage = rxHelper.ResolvedPharmacyRequest(pharmacyRequest.RequestMedication.MedRecNo, string.Empty, ResolvedMethod, edNote.Text, _userId);
                 }
+                rxService_ResolvedPharmacyRequestCompleted(returnMessage);
 
                 // The refill is marked processed whatever ResolvedPharmacyRequest returned.
                 if (pharmacyRequest != null && pharmacyRequest.RequestMedication != null && pharmacyRequest.RequestMedication.MedRecNo != null)
