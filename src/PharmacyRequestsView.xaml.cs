@@ -452,6 +452,8 @@ namespace telsaTo
                             if (container.RequestMedication.MedRecNo == _automaticSelectRequestRecNo)
                             {
                                 gridPharmacyRequests.SelectedItem = container;
+                                // The pager shows the page of the view's current item.
+                                CollectionViewSource.GetDefaultView(pharReqContainer).MoveCurrentTo(container);
                                 automaticSelectRequestFound = true;
                             }
                         }
