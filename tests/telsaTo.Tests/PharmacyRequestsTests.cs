@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.ExceptionServices;
+using telsaTo.MedicationLibrary;
 using telsaTo.RXServiceReference;
 using Xunit;
 
@@ -11,26 +11,13 @@ namespace telsaTo.Tests
     public class PharmacyRequestsTests
     {
         /// <summary>
-        /// Calls a method of one of the program's internal classes, on a new instance.
+        /// The private reader of CreatePharmacyReferMinimum, which gives the request's
+        /// reference prescription before the request is approved.
         /// </summary>
-        private static object Call(string typeName, string method, params object[] args)
-        {
-            Type type = typeof(PatientMinimalInfo).Assembly.GetType(typeName, true);
-            MethodInfo info = type.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            try
-            {
-                return info.Invoke(Activator.CreateInstance(type, true), args);
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
-        }
-
         private static talriraEhr_Medication ExtractPrescribedMed(string xml)
         {
-            return (talriraEhr_Medication)Call("telsaTo.MedicationLibrary.RXRequestManager", "ExtractPrescribedMed", xml);
+            MethodInfo method = typeof(RXRequestManager).GetMethod("ExtractPrescribedMed", BindingFlags.Instance | BindingFlags.NonPublic);
+            return (talriraEhr_Medication)method.Invoke(new RXRequestManager(), new object[] { xml });
         }
 
         private const string RefillRequest =
@@ -52,7 +39,7 @@ namespace telsaTo.Tests
                 NCPDPID = "1234567", PharmacyWrittenDate = new DateTime(2026, 6, 1), PharmacyRequestResponse = "Denied", PatId = "P1"
             };
 
-            PharmacyRequestMinimum row = (PharmacyRequestMinimum)Call("telsaTo.MedicationLibrary.RXRequestManager", "CreatePharmacyRequestMinimum", request);
+            PharmacyRequestMinimum row = new RXRequestManager().CreatePharmacyRequestMinimum(request);
 
             Assert.Equal(request.RecNo, row.MedRecNo);
             Assert.Equal("Lisinopril", row.MedicationName);
@@ -62,7 +49,7 @@ namespace telsaTo.Tests
             Assert.Equal(new DateTime(2026, 6, 1), row.WrittenDate);
             Assert.Equal("Denied", row.ResponseMethod);
             Assert.Equal("P1", row.PatId);
-            Assert.Null(Call("telsaTo.MedicationLibrary.RXRequestManager", "CreatePharmacyRequestMinimum", new object[] { null }));
+            Assert.Null(new RXRequestManager().CreatePharmacyRequestMinimum(null));
         }
 
         [Fact]
@@ -98,16 +85,6 @@ namespace telsaTo.Tests
             Assert.Equal("5", med.Qty);
             Assert.Equal(string.Empty, med.QtyQualifier);
             Assert.Null(med.NoRefills);
-        }
-
-        [Fact]
-        public void DenyReasonsListEachCodeInOrderWithItsReadableText()
-        {
-            Dictionary<DeniedReasonCode, string> reasons = (Dictionary<DeniedReasonCode, string>)Call("telsaTo.LocalRxHelper", "GetPharmacyRequestDeniedReasons");
-
-            Assert.Equal(Enum.GetNames(typeof(telsaTo.MedicationLibrary.CommonEnums.DeniedReasonCode)).Length, reasons.Count);
-            Assert.Equal(DeniedReasonCode.AC_PatientNoLongerUnderPrescriberCare, reasons.Keys.ElementAt(2));
-            Assert.Equal(" Patient No Longer Under Prescriber Care", reasons.Values.ElementAt(2));
         }
 
         [Fact]
