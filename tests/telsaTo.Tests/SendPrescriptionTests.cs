@@ -1,8 +1,11 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.IO;
+using System.Linq;
 using System.ServiceModel;
 using System.Threading;
+using System.Xml.Linq;
 using telsaTo.RXServiceReference;
 using Xunit;
 using Svc = telsaTo.RXServiceReference;
@@ -120,6 +123,24 @@ namespace telsaTo.Tests
 
             local.SureScriptsServiceLevel = "n/a";
             Assert.Null(converter.ModelPharmacyToServicePharmacy(local).SureScriptsServiceLevel);
+        }
+
+        /// <summary>
+        /// The prescription print hands the report its rows as PrescriptionReportingData under the
+        /// data set name "xrxEhr_Medication"; every field the report reads must be one of its
+        /// properties.
+        /// </summary>
+        [Fact]
+        public void ThePrescriptionReportReadsThePrintRows()
+        {
+            XNamespace rdl = "http://schemas.microsoft.com/sqlserver/reporting/2008/01/reportdefinition";
+            XDocument report;
+            using (Stream stream = typeof(EntityConverter).Assembly.GetManifestResourceStream("telsaTo.Reports.Medication.ScheduleDrugPrescription.rdlc"))
+                report = XDocument.Load(stream);
+            XElement dataSet = report.Descendants(rdl + "DataSet").Single();
+            Assert.Equal("xrxEhr_Medication", (string)dataSet.Attribute("Name"));
+            foreach (XElement field in dataSet.Descendants(rdl + "DataField"))
+                Assert.NotNull(typeof(telsaTo.Reports.Medication.PrescriptionReportingData).GetProperty(field.Value));
         }
     }
 }
