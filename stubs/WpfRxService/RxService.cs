@@ -26,7 +26,8 @@ namespace WpfRxServiceStandIn
         // The drugs each patient was screened for, which later drugs are screened against.
         readonly Dictionary<string, List<decimal>> _screenedDrugs = new Dictionary<string, List<decimal>>();
         readonly Dictionary<string, int> _companies = new Dictionary<string, int>();
-        // Requests the real service relays to outside parties (medication history), kept as sent.
+        // Requests the real service relays to outside parties (medication history, prescriber
+        // registration), kept as sent.
         readonly List<string> _relayed = new List<string>();
 
         static List<string[]> Read(string file)
@@ -231,6 +232,13 @@ namespace WpfRxServiceStandIn
             return "Medication history request for patient " + patId + " accepted" + (patConsent ? " with the patient's consent." : ".");
         }
 
+        public string RegisterPrescriber(string dctId, bool setPrescriberInactive, talriraDct dct, string companyId)
+        {
+            if (dct == null || string.IsNullOrEmpty(dct.NPI)) return "ERROR: prescriber " + dctId + " has no NPI to register.";
+            _relayed.Add("prescriber|" + dctId + "|" + dct.NPI + "|" + (setPrescriberInactive ? "inactive" : "active"));
+            return string.Empty;
+        }
+
         public talriraPharmacy GetPharmacyByNCPDPID(string pharmacyNCPDPID)
         {
             string[] pharmacy = Pharmacy(pharmacyNCPDPID);
@@ -260,7 +268,6 @@ namespace WpfRxServiceStandIn
         // Not called by the program, and the asynchronous forms: the host answers through the forms above.
         public string GeneratePrescriptionPrint(string dctId, string patId, ObservableCollection<Guid> medRecNos, string companyId) { throw new NotSupportedException(); }
         public string GeneratePatientActiveMedicationsPrint(string patId, string companyId) { throw new NotSupportedException(); }
-        public string RegisterPrescriber(string dctId, bool setPrescriberInactive, talriraDct dct, string companyId) { throw new NotSupportedException(); }
         public ObservableCollection<talriraPharmacy> SearchPharmaciesByZipcode(string pharmacyZipcode, string pharmacyName) { throw new NotSupportedException(); }
         public ObservableCollection<DrugContainerPediatric> SearchMedicationNamesForPediatric(string partialDrugName, bool includedGeneric, bool includedBrand, bool includeFormulary, string patId, string dctId, string userId, string companyId, int patAge) { throw new NotSupportedException(); }
         public MED_LookupContainer GetMedication(decimal firstDataBankMedId) { throw new NotSupportedException(); }
