@@ -27,16 +27,16 @@ namespace talriraSysUsers
         /// <summary>Whether the user may change active medications, severity or suppression from
         /// an interaction alert.</summary>
         public static bool overwriteSeverity { get; set; }
-    
+
         /// <summary>
         /// Loads the user of the users table (talriraPsw) whose id is <paramref name="userId"/>;
-        /// false when there is none. A user may sign controlled substances only with a signature
-        /// key registered, the key DoctorPassword checks the certificate against.
+        /// false when there is none. A user may sign controlled substances only when an
+        /// administrator permits it (AdminPermitsSignEPCS).
         /// </summary>
         public static bool Load(string userId)
         {
             using (SqlConnection conn = new SqlConnection(talriraCm_ConnStr.ConnStr.ConnectionString))
-            using (SqlCommand cmd = new SqlCommand("SELECT UserId, Password, DctId, FclId, ubKeyId FROM talriraPsw WHERE UserId = @UserId", conn))
+            using (SqlCommand cmd = new SqlCommand("SELECT UserId, Password, DctId, FclId, AdminPermitsSignEPCS, OverwriteSeverity FROM talriraPsw WHERE UserId = @UserId", conn))
             {
                 cmd.Parameters.AddWithValue("@UserId", userId);
                 conn.Open();
@@ -48,7 +48,8 @@ namespace talriraSysUsers
                     Password = reader["Password"] as string;
                     DctId = reader["DctId"] as string;
                     FclId = reader["FclId"] as string;
-                    CanSignEPCS = !string.IsNullOrEmpty(reader["ubKeyId"] as string);
+                    CanSignEPCS = reader["AdminPermitsSignEPCS"] as bool? == true;
+                    overwriteSeverity = reader["OverwriteSeverity"] as bool? == true;
                     return true;
                 }
             }
