@@ -122,9 +122,19 @@ namespace telsaTo
         {
             if (string.IsNullOrEmpty(_currentPharmacyRequest.RequestMedication.PharmacyNCPDPID))
                 _currentPharmacyRequest.RequestMedication.PharmacyNCPDPID = _currentPharmacyRequest.Pharmacy.NCPDPID;
-            // CreatePrescriptionWindow opens PatientRXEditor on the request's patient, doctor and
-            // pharmacy, set up to copy the denied medication.
-            new CreatePrescriptionWindow(_currentPharmacyRequest.RequestMedication, _userId).ShowDialog();
+            PharmacyRequestMinimum medToCopyFrom = _currentPharmacyRequest.RequestMedication;
+            PatientRXEditor newPrescriptionWindow = new PatientRXEditor(medToCopyFrom.PatId, 
+                _currentPharmacyRequest.Doctor.DctId, _userId, "", null);
+            newPrescriptionWindow.Load(medToCopyFrom.PatId, medToCopyFrom.DctId, talriraSys.Sys.getDate());
+            if (medToCopyFrom != null)
+            {
+                if (!string.IsNullOrEmpty(medToCopyFrom.PharmacyNCPDPID))
+                    newPrescriptionWindow.SendToPharmacyId = medToCopyFrom.PharmacyNCPDPID;
+                newPrescriptionWindow.SetupNewMedicationForFollowUp(medToCopyFrom);
+            }
+            // Modify the window so the we can tell which window is open.
+            newPrescriptionWindow.ShowInTaskbar = false;
+            newPrescriptionWindow.ShowDialog();
         }
 
         /// <summary>
@@ -221,7 +231,7 @@ namespace telsaTo
             m.IsPharmacyRequestResponseNewPrescriptionToFollow = true;
             m.PharmacyPatId = medToCopyFrom.PharmacyPatId;
             m.PharmacyPatFirstName = medToCopyFrom.PharmacyPatFirstName;
-            m.PharmacyPatFirstName = medToCopyFrom.PharmacyPatFirstName;
+            m.PharmacyPatLastName = medToCopyFrom.PharmacyPatLastName;
             m.PharmacyPatAddr1 = medToCopyFrom.PharmacyPatAddr1;
             m.PharmacyPatAddr2 = medToCopyFrom.PharmacyPatAddr2;
             m.PharmacyPatCity = medToCopyFrom.PharmacyPatCity;

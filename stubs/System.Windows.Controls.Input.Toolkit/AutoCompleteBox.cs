@@ -97,7 +97,7 @@ namespace System.Windows.Controls
         public string SearchText { get; private set; }
 
         /// <summary>The items of ItemsSource that pass the filter for a search text.</summary>
-        public List<object> Filter(string search)
+        private List<object> Filter(string search)
         {
             List<object> matches = new List<object>();
             if (ItemsSource == null)
