@@ -16,7 +16,7 @@ namespace WpfRxServiceStandIn
     class RxService : WpfRxService
     {
         const string PayerName = "Stand-in PBM";
-        readonly List<string[]> _drugs = Read("drugs.csv"), _pharmacies = Read("pharmacies.csv"), _interactions = Read("interactions.csv"), _lookups = Read("lookups.csv");
+        readonly List<string[]> _drugs = Read("drugs.csv"), _pharmacies = Read("pharmacies.csv"), _interactions = Read("interactions.csv"), _lookups = Read("lookups.csv"), _allergies = Read("allergies.csv");
         // Sent prescriptions by MedRecNo: the pharmacy and the status ("Sent", "Canceled").
         readonly Dictionary<Guid, string[]> _prescriptions = new Dictionary<Guid, string[]>();
         // Pharmacy requests answered, by MedRecNo; a request stays open until it is in here.
@@ -124,8 +124,15 @@ namespace WpfRxServiceStandIn
 
         public ObservableCollection<AllergyAlertGroup> DrugToAllergyInteract(string patId, decimal medId, string companyId)
         {
-            // The patients' allergy profiles live in the EHR database, which the stand-in does not read.
-            return new ObservableCollection<AllergyAlertGroup>();
+            // allergies.csv: 0 PatId, 1 AllergyName, 2 the therapeutic class the allergy reacts with.
+            string[] drug = Drug(medId);
+            return new ObservableCollection<AllergyAlertGroup>(_allergies
+                .Where(a => drug != null && a[0] == patId && a[2] == drug[10])
+                .Select(a => new AllergyAlertGroup
+                {
+                    AllergyName = a[1],
+                    Items = new ObservableCollection<DrugToAllergyAlert> { new DrugToAllergyAlert { ProfiledAllergyName = a[1], SubjectName = drug[2] } }
+                }));
         }
 
         public ObservableCollection<DrugToDrugMonoGraphText> DrugToDrugInteract(string patId, decimal medId, string companyId)
