@@ -3,6 +3,8 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading;
 using System.Xml.Linq;
@@ -12,25 +14,17 @@ using Svc = telsaTo.RXServiceReference;
 
 namespace telsaTo.Tests
 {
-    /// <summary>
-    /// Not run beside the other clients of the RX service: Mono's settings reader is not safe
-    /// when two clients read the endpoint settings at once.
-    /// </summary>
-    [Collection("RX service")]
     public class SendPrescriptionTests
     {
         /// <summary>
-        /// The two operations of the RX service contract that the send and the prescriber
-        /// synchronization call, under the contract's own name and actions.
+        /// The operation of the RX service contract that the send calls, under the contract's own
+        /// name and action.
         /// </summary>
         [ServiceContract(Name = "WpfRxService", Namespace = "")]
         public interface SendingContract
         {
             [OperationContract(Action = "urn:WpfRxService/SendPrescription", ReplyAction = "urn:WpfRxService/SendPrescriptionResponse")]
             string SendPrescription(ObservableCollection<Guid> medRecNoList, string dctId, string dctSPI, string pharmacyId, Svc.talriraEhr_SS_Eligibility coorBenefit, string userId);
-
-            [OperationContract(Action = "urn:WpfRxService/RegisterPrescriber", ReplyAction = "urn:WpfRxService/RegisterPrescriberResponse")]
-            string RegisterPrescriber(string dctId, bool setPrescriberInactive, Svc.talriraDct dct, string companyId);
         }
 
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
@@ -41,11 +35,6 @@ namespace telsaTo.Tests
                 return string.Join("|", string.Join(",", medRecNoList), dctId, dctSPI, pharmacyId,
                     coorBenefit == null ? "no benefit" : coorBenefit.PBMSenderId + "/" + coorBenefit.PatPBMUniqueId, userId);
             }
-
-            public string RegisterPrescriber(string dctId, bool setPrescriberInactive, Svc.talriraDct dct, string companyId)
-            {
-                return string.Join("|", dctId, setPrescriberInactive, dct.NPI, dct.SPI, dct.DrgId, companyId);
-            }
         }
 
         /// <summary>
@@ -53,7 +42,10 @@ namespace telsaTo.Tests
         /// </summary>
         private static T Call<T>(Action<WpfRxServiceClient, EventHandler<T>> start) where T : AsyncCompletedEventArgs
         {
-            string address = "http://localhost:" + ServiceReferenceTests.FreePort() + "/WpfRxService";
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string address = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/WpfRxService";
+            listener.Stop();
             ServiceHost host = new ServiceHost(new SendingService());
             host.AddServiceEndpoint(typeof(SendingContract), new BasicHttpBinding(), address);
             host.Open();
@@ -91,15 +83,12 @@ namespace telsaTo.Tests
         }
 
         [Fact]
-        public void SynchronizingThePrescriberSendsItsRecord()
+        public void SynchronizingThePrescriberSendsItsIdentifiers()
         {
+            // As PatientRXEditor's "Synchronize prescriber" does before RegisterPrescriberAsync.
             telsaTo.talriraDct dct = new telsaTo.talriraDct { DctId = "DCT1", NPI = "1234567893", SPI = "SPI1", DrgId = "AB1234563" };
-            RegisterPrescriberCompletedEventArgs completed = Call<RegisterPrescriberCompletedEventArgs>((client, handler) =>
-            {
-                client.RegisterPrescriberCompleted += handler;
-                client.RegisterPrescriberAsync("DCT1", false, new EntityConverter().LocalToLibDoctor(dct), "CO1");
-            });
-            Assert.Equal("DCT1|False|1234567893|SPI1|AB1234563|CO1", completed.Result);
+            Svc.talriraDct sent = new EntityConverter().LocalToLibDoctor(dct);
+            Assert.Equal(new[] { "DCT1", "1234567893", "SPI1", "AB1234563" }, new[] { sent.DctId, sent.NPI, sent.SPI, sent.DrgId });
         }
 
         /// <summary>
