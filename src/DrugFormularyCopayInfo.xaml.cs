@@ -6,7 +6,7 @@ namespace telsaTo
     public partial class DrugFormularyCopayInfo : UserControl
     {
         /// <summary>
-        /// No code-behind logic; the control currently has an empty layout.
+        /// No code-behind logic; the layout binds to the DrugCopayInfo set as DataContext.
         /// </summary>
         public DrugFormularyCopayInfo()
         {

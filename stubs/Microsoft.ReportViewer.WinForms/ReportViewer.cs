@@ -2,6 +2,7 @@
 // It is not rebuilt: it keeps the report's definition, data sources and parameters, and shows them as plain text when refreshed.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 
@@ -68,7 +69,12 @@ namespace Microsoft.Reporting.WinForms
             {
                 sb.AppendLine(ds.Name);
                 System.Collections.IEnumerable rows = ds.Value as System.Collections.IEnumerable;
-                if (rows != null) foreach (object row in rows) sb.AppendLine("  " + row);
+                if (rows != null) foreach (object row in rows)
+                {
+                    foreach (PropertyInfo property in row.GetType().GetProperties())
+                        sb.AppendLine("  " + property.Name + ": " + property.GetValue(row, null));
+                    sb.AppendLine();
+                }
             }
             _text.Text = sb.ToString();
         }

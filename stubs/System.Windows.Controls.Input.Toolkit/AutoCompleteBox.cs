@@ -1,5 +1,5 @@
 // Stand-in of the WPF toolkit's AutoCompleteBox (assembly System.Windows.Controls.Input.Toolkit), which no package registry here serves.
-// A working filtering text box: typing raises Populating, filters ItemsSource by FilterMode on the
+// A working filtering text box: typing or setting Text in code raises Populating, filters ItemsSource by FilterMode on the
 // ValueMemberPath value and lists the matches in a drop-down; picking one sets SelectedItem and Text.
 using System;
 using System.Collections;
@@ -56,6 +56,7 @@ namespace System.Windows.Controls
         private Popup _popup;
         private ListBox _selector;
         private bool _settingText;
+        private bool _itemSetsText;
 
         public AutoCompleteBox()
         {
@@ -159,7 +160,13 @@ namespace System.Windows.Controls
             _settingText = true;
             Text = _text.Text;
             _settingText = false;
-            SearchText = _text.Text;
+            Populate(_text.Text);
+        }
+
+        /// <summary>Raises Populating for a new text, typed or set in code, and filters the drop-down by it.</summary>
+        private void Populate(string text)
+        {
+            SearchText = text;
             PopulatingEventArgs args = new PopulatingEventArgs(SearchText);
             if (Populating != null) Populating(this, args);
             if (!args.Cancel)
@@ -191,11 +198,18 @@ namespace System.Windows.Controls
                 _text.Text = text;
                 _settingText = false;
             }
+            // A Text set in code raises Populating as typed text does; one set by picking an item doesn't.
+            if (!_settingText && !_itemSetsText) Populate(text);
         }
 
         private void OnSelectedItemChanged(object oldItem, object newItem)
         {
-            if (newItem != null) Text = ValueOf(newItem);
+            if (newItem != null)
+            {
+                _itemSetsText = true;
+                Text = ValueOf(newItem);
+                _itemSetsText = false;
+            }
             if (SelectionChanged != null)
                 SelectionChanged(this, new SelectionChangedEventArgs(Selector.SelectionChangedEvent,
                     oldItem == null ? new object[0] : new[] { oldItem }, newItem == null ? new object[0] : new[] { newItem }));
