@@ -45,8 +45,7 @@ namespace telsaTo
             // The window creates its own empty record on load, so NewMedication is null until
             // Loaded has run.
             DataContainer.DataContext = new talriraMedication();
-            // Set after DataContext so the TwoWay binding pushes the default name into the new
-            // record's Name.
+            // The binding updates Name only when the box loses focus, so OK copies the box into Name.
             edDrugName.Text = _defaultDrugName;
             string[] availableDrugCategories = rxHelper.GetAvailableDrugCategories();
             // Lookups are loaded synchronously; these handlers just bind the returned arrays to
@@ -73,16 +72,16 @@ namespace telsaTo
             // Only fields bound into the record are saved; description, note, dosage, category and
             // the check boxes are not bound.
             talriraMedication newMed = DataContainer.DataContext as talriraMedication;
-            AddNewMedicationToLocalDb(newMed);
-            DialogResult = true;
+            newMed.Name = edDrugName.Text;
+            DialogResult = AddNewMedicationToLocalDb(newMed);
         }
         #endregion
         #region private methods
         /// <summary>
         /// A name that already exists in the local database is skipped with no message, and nothing
-        /// is saved.
+        /// is saved. False only when the save fails.
         /// </summary>
-        private void AddNewMedicationToLocalDb(talriraMedication newMed)
+        private bool AddNewMedicationToLocalDb(talriraMedication newMed)
         {
             _conn = null;
             _conn = new EntityConnectionHelper();
@@ -99,11 +98,13 @@ namespace telsaTo
                     _conn._context.SaveChanges();
                     _conn = null;
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 // The first argument is the message body and ex.Message becomes the caption.
                 MessageBox.Show("Error in adding new medication to your local Syroto Database.", ex.Message);
+                return false;
             }
         }
         #endregion

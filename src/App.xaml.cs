@@ -33,7 +33,8 @@ namespace telsaTo
             {
                 if (!talriraSysUsers.User.Load(args[0]))
                     return "Unknown user: " + args[0];
-                if (talriraPt.Pat.Name_Full(args[1]) == null)
+                // LastName is NOT NULL (PatName may be NULL), so it is null only when no patient has the id.
+                if (talriraPt.Pat.Name_Last(args[1]) == null)
                     return "Unknown patient: " + args[1];
                 talriraGlb.Glb.Load();
             }

@@ -54,12 +54,9 @@ namespace telsaTo
             gridMed.ItemsSource = null;
             if (docCommonMedContainer != null)
             {
-                // Rows without a DctMed are dropped before the NDC check, which dereferences
-                // DctMed.
+                // Rows without a DctMed are dropped. A row without an NDC, such as one ticked in
+                // DoctorMedicationListModifyWindow, is shown by its name.
                 docCommonMedContainer = docCommonMedContainer.Where(c => c.DctMed != null).ToList();
-                // Only rows with a non-empty NDC are shown, since the grid's NDC column binds
-                // DctMed.NDC.
-                docCommonMedContainer = docCommonMedContainer.Where(c => !string.IsNullOrEmpty(c.DctMed.NDC)).ToList();
                 gridMed.ItemsSource = docCommonMedContainer.Where(c => c.DctMed != null);
             }
             else
@@ -82,7 +79,8 @@ namespace telsaTo
         }
         private void btnModify_Click(object sender, RoutedEventArgs e)
         {
-            MessageBox.Show("TODO: Under construction...");
+            new DoctorMedicationListModifyWindow(_dctId).ShowDialog();
+            Load(_dctId);
         }
         #endregion
 

@@ -721,7 +721,9 @@ namespace telsaTo
                     {
                         // A schedule II-V drug whose class is not verified needs the prescriber to
                         // accept the disclaimer before the entry is validated.
-                        result = new DrugDisclaimerWindow().ShowDialog() == true;
+                        DrugDisclaimerWindow disclaimer = new DrugDisclaimerWindow();
+                        disclaimer.edText.Text = "The DEA schedule of " + edMedicationName.Text.Trim() + " could not be verified. Press OK to continue, or Cancel to go back.";
+                        result = disclaimer.ShowDialog() == true;
                         if(result)
                           result = ValidateData2();
                     }

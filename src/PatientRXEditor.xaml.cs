@@ -109,6 +109,12 @@ namespace telsaTo
 
                 this.Unloaded += new RoutedEventHandler(PatientRXEditor_Unloaded);
                 InitializeSearchElements();
+                // The service client is created once, with its reply handlers, for the window's life.
+                _rxService = new telsaTo.RXServiceReference.WpfRxServiceClient();
+                _rxService.SendPrescriptionCompleted += new EventHandler<RXServiceReference.SendPrescriptionCompletedEventArgs>(rxService_SendPrescriptionCompleted);
+                _rxService.RegisterPrescriberCompleted += new EventHandler<RXServiceReference.RegisterPrescriberCompletedEventArgs>(_rxService_RegisterPrescriberCompleted);
+                _rxService.GeneratePrescriptionPrintCompleted += new EventHandler<RXServiceReference.GeneratePrescriptionPrintCompletedEventArgs>(_rxService_GeneratePrescriptionPrintCompleted);
+                _rxService.GetEligibilityInfoCompleted += new EventHandler<telsaTo.RXServiceReference.GetEligibilityInfoCompletedEventArgs>(_rxService_GetEligibilityInfoCompleted);
                 ucDoctorCommonMedications.MedicationSelected += DoctorCommonMedications_MedicationSelected;
                 ucPatientPreviousMedications.MedicationSelected += PreviousPatientMedicationSelected;
             }
@@ -220,7 +226,6 @@ namespace telsaTo
                 }
                 else
                 {
-                    if (_rxService == null) _rxService = new telsaTo.RXServiceReference.WpfRxServiceClient();
                     _rxService.GetPharmacyByNCPDPIDCompleted += new EventHandler<RXServiceReference.GetPharmacyByNCPDPIDCompletedEventArgs>(_rxService_GetPharmacyByNCPDPIDCompleted);
                     _rxService.GetPharmacyByNCPDPIDAsync(pharmacyId);
                     return null;
@@ -802,22 +807,14 @@ namespace telsaTo
         }
 
         /// <summary>
-        /// Creates the service client on first use and attaches the reply handlers. It runs before
+        /// Shows the service address in the title and attaches the list and grid handlers. It runs before
         /// each Load.
         /// </summary>
         private void InitializeSettings()
         {
-            if (_rxService == null) _rxService = new telsaTo.RXServiceReference.WpfRxServiceClient();
-
             Title = "Surescript 2017071 with Controlled Substance ";
              // The endpoint address in the title shows which service instance this window uses.
              Title += _rxService.Endpoint.Address.Uri.AbsoluteUri;
-
-
-            _rxService.SendPrescriptionCompleted += new EventHandler<RXServiceReference.SendPrescriptionCompletedEventArgs>(rxService_SendPrescriptionCompleted);
-            _rxService.RegisterPrescriberCompleted += new EventHandler<RXServiceReference.RegisterPrescriberCompletedEventArgs>(_rxService_RegisterPrescriberCompleted);
-            _rxService.GeneratePrescriptionPrintCompleted += new EventHandler<RXServiceReference.GeneratePrescriptionPrintCompletedEventArgs>(_rxService_GeneratePrescriptionPrintCompleted);
-            _rxService.GetEligibilityInfoCompleted += new EventHandler<telsaTo.RXServiceReference.GetEligibilityInfoCompletedEventArgs>(_rxService_GetEligibilityInfoCompleted);
 
             this.ucDoctorCommonMedications.MedicationToBeRemoved += DoctorCommonMedications_MedicationToBeRemoved;
 
@@ -1474,6 +1471,7 @@ namespace telsaTo
                     updatedMed.Remark = med.Remark;
                     updatedMed.NoRefills = med.NoRefills;
                     updatedMed.PRN = med.PRN;
+                    updatedMed.FillDate = med.FillDate;
                     updatedMed.StartDate = med.StartDate;
                     updatedMed.StopDate = med.StopDate;
                     // PersciptionDate becomes the current date and time. BindGrid matches on the

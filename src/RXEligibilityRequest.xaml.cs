@@ -398,6 +398,10 @@ namespace telsaTo
 
             if (pat != null)
             {                 
+                txtPatientName.Content = pat.FirstName + " " + pat.LastName;
+                txtDOB.Content = pat.Birthdate.HasValue ? pat.Birthdate.Value.ToShortDateString() : string.Empty;
+                txtPatientPhone.Content = pat.Phone;
+                txtPatientMobile.Content = pat.CellPhone;
                 txtPatientAddress.Content = pat.Addr;
 
                 if (!string.IsNullOrEmpty(pat.Addr2))

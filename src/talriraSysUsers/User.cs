@@ -36,7 +36,7 @@ namespace talriraSysUsers
         public static bool Load(string userId)
         {
             using (SqlConnection conn = new SqlConnection(talriraCm_ConnStr.ConnStr.ConnectionString))
-            using (SqlCommand cmd = new SqlCommand("SELECT UserId, Password, DctId, FclId, AdminPermitsSignEPCS, OverwriteSeverity FROM talriraPsw WHERE UserId = @UserId", conn))
+            using (SqlCommand cmd = new SqlCommand("SELECT UserId, Password, DctId, FclId, AdminPermitsSignEPCS, OverwriteSeverity, emrModerateInteractions FROM talriraPsw WHERE UserId = @UserId", conn))
             {
                 cmd.Parameters.AddWithValue("@UserId", userId);
                 conn.Open();
@@ -50,6 +50,7 @@ namespace talriraSysUsers
                     FclId = reader["FclId"] as string;
                     CanSignEPCS = reader["AdminPermitsSignEPCS"] as bool? == true;
                     overwriteSeverity = reader["OverwriteSeverity"] as bool? == true;
+                    DoNotShowModerateInteractions = reader["emrModerateInteractions"] as bool? == false;
                     return true;
                 }
             }
