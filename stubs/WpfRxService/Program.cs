@@ -1,7 +1,9 @@
 // Stand-in of the maker's RX web service, which relays to pharmacies, payers and drug databases and
 // is not rebuilt here. It hosts the WpfRxService contract of the program's service reference with
 // BasicHttpBinding at the client endpoint of src/App.config, or at the address given as the first
-// argument, and answers from what it is sent, its own memory and the small lists in Data/.
+// argument, and answers from what it is sent, the small lists in Data/ and the EHR database, whose
+// rows it reads and writes as the real service does, through the talriraEhr connection string of its
+// App.config.
 using System;
 using System.ServiceModel;
 
