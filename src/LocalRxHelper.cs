@@ -320,8 +320,10 @@ namespace telsaTo
 
       try
       {
-        // Returns null without creating anything when the new id is already taken or the
-        // medication is missing.
+        // Returns null without creating anything when there is no new id (a window opened with no
+        // patient), the new id is already taken or the medication is missing.
+        if (string.IsNullOrEmpty(newPatId))
+          return null;
         talriraPat patient = _conn._context.talriraPats.Where(c => c.PatId == newPatId).FirstOrDefault();
         if (patient != null)
           return null;

@@ -7,7 +7,8 @@ namespace telsaTo
 {
     /// <summary>
     /// Opens the module's top-level windows for the signed-in user and the current patient, as
-    /// the EHR host does.
+    /// the EHR host does. The pharmacy request windows open with no patient, so that they list
+    /// every request, those of pharmacy patients not yet matched included.
     /// </summary>
     public partial class MainWindow : Window
     {
@@ -20,9 +21,9 @@ namespace telsaTo
             txtSession.Text = "User " + User.Id + ", patient " + talriraPt.Pat.Name_Full(patId);
             AddWindow("_Prescriptions", id => new PatientRXEditor(id, User.DctId, User.Id, User.FclId, null));
             AddWindow("Prescription _history", id => new PrescriptionHistoryPage(id, User.DctId, User.Id, User.FclId, null));
-            AddWindow("_Refill requests", id => new PharmacyRequestsPage(id, User.DctId, User.Id, User.FclId));
-            AddWindow("RX _change requests", id => new RXChangePharmacyRequestsPage(id, User.DctId, User.Id, User.FclId));
-            AddWindow("RX _fill notifications", id => new RxFillPharmacyRequestsPage(id, User.DctId, User.Id, User.FclId));
+            AddWindow("_Refill requests", id => new PharmacyRequestsPage(string.Empty, User.DctId, User.Id, User.FclId));
+            AddWindow("RX _change requests", id => new RXChangePharmacyRequestsPage(string.Empty, User.DctId, User.Id, User.FclId));
+            AddWindow("RX _fill notifications", id => new RxFillPharmacyRequestsPage(string.Empty, User.DctId, User.Id, User.FclId));
             AddWindow("_Commonly used medications", id => new DoctorMedicationListModifyWindow(User.DctId));
         }
 

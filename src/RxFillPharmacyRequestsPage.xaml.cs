@@ -95,6 +95,21 @@ namespace telsaTo
                 txtRequestIndication.Text = "Below are " + e.Count.ToString() + " current pharmacy requests that need attention.";
         }
 
+        /// <summary>
+        /// Loads the Request History tab (index 1) the first time it is selected; selection
+        /// changes inside the tabs bubble up here as well.
+        /// </summary>
+        private void tabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (tabControl.SelectedIndex == 1 && !_isHistoryRequestsLoaded)
+            {
+                _isHistoryRequestsLoaded = true;
+                ucPharmacyRequestsHistoryView.PatId = _patId;
+                ucPharmacyRequestsHistoryView.ShowRecNo = _orderMedRecNo;
+                ucPharmacyRequestsHistoryView.LoadData();
+            }
+        }
+
         #endregion
     }
 }
