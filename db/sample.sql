@@ -12,10 +12,30 @@ INSERT INTO talriraParam (ParamName, XmlText) VALUES ('CompanyId', 'CO1');
 INSERT INTO talriraParam (ParamName, XmlText) VALUES ('Edition', 'Welnolia');
 
 -- A prescriber: SPI and NPI (LocalRxHelper.IsPrescriber), DEA number (DrgId), SSN, name and
--- address (PatientRXEditor.SendToSelectedPharmacy and ValidateForControlledSubstances).
-INSERT INTO talriraDct (RecNo, DctId, FirstName, LastName, DctName, Addr, City, State, Zip, Phone, Fax, SPI, NPI, DrgId, SocSecNo)
-VALUES (NEWID(), 'DCT1', 'Maria', 'Lopez', 'Lopez, Maria', '200 Clinic Way', 'Springfield', 'IL', '62701', '2175550300', '2175550301',
+-- address (PatientRXEditor.SendToSelectedPharmacy and ValidateForControlledSubstances), the
+-- printed name (MedicationPrescriptionPrint).
+INSERT INTO talriraDct (RecNo, DctId, FirstName, LastName, DctName, FullName, Addr, City, State, Zip, Phone, Fax, SPI, NPI, DrgId, SocSecNo)
+VALUES (NEWID(), 'DCT1', 'Maria', 'Lopez', 'Lopez, Maria', 'Maria Lopez, MD', '200 Clinic Way', 'Springfield', 'IL', '62701', '2175550300', '2175550301',
         '1234567890001', '1234567893', 'BL1234563', '123456789');
+
+-- The EHR's pharmacy directory, which the program reads before it asks the service
+-- (MedicationPrescriptionPrint, PatientRXEditor.GetPharmacyById): the pharmacies of the stand-in's
+-- Data/pharmacies.csv.
+INSERT INTO talriraPharmacy (NCPDPID, StoreName, AddressLine1, City, State, Zipcode, PhonePrimary, Fax, SureScriptsServiceLevel, LastModifiedDateTime)
+VALUES ('1234567', 'Main Street Pharmacy', '100 Main St', 'Springfield', 'IL', '62701', '2175550100', '2175550101', '2079', GETDATE()),
+       ('2345678', 'Lakeside Drug', '25 Lake Ave', 'Springfield', 'IL', '62704', '2175550200', '2175550201', '15', GETDATE()),
+       ('3456789', 'Riverside Pharmacy', '8 River Rd', 'Chicago', 'IL', '60601', '3125550300', '3125550301', '2063', GETDATE()),
+       ('4567890', 'Express Mail Pharmacy', '1 Parcel Way', 'Columbus', 'OH', '43215', '8005550400', '8005550401', '3', GETDATE()),
+       ('5678901', 'Fax Only Apothecary', '77 Oak St', 'Peoria', 'IL', '61602', '3095550500', '3095550501', '0', GETDATE());
+
+-- The EHR's medication list (LocalRxHelper.GetAvailableDoctorMedications, FindMedicationByName):
+-- the drug labels of the stand-in's Data/drugs.csv with their class.
+INSERT INTO talriraMedication (RecNo, Name, MedClass)
+VALUES (NEWID(), 'Amoxicillin 500 MG Capsule', 'Penicillins'), (NEWID(), 'Cephalexin 500 MG Capsule', 'Cephalosporins'),
+       (NEWID(), 'Lisinopril 10 MG Tablet', 'ACE Inhibitors'), (NEWID(), 'Zestril 10 MG Tablet', 'ACE Inhibitors'),
+       (NEWID(), 'Losartan 50 MG Tablet', 'Angiotensin Receptor Blockers'), (NEWID(), 'Warfarin 5 MG Tablet', 'Anticoagulants'),
+       (NEWID(), 'Ibuprofen 800 MG Tablet', 'NSAIDs'), (NEWID(), 'Oxycodone 5 MG Tablet', 'Opioid Analgesics'),
+       (NEWID(), 'Alprazolam 0.5 MG Tablet', 'Benzodiazepines'), (NEWID(), 'Metformin 500 MG Tablet', 'Biguanides');
 
 INSERT INTO talriraFcl (RecNo, FclId, FclDesc, Addr, City, State, Zip, Phone)
 VALUES (NEWID(), 'FCL1', 'Main Clinic', '200 Clinic Way', 'Springfield', 'IL', '62701', '2175550300');
@@ -53,6 +73,11 @@ VALUES ('10000000-0000-0000-0000-000000000002', 'PAT1', 'DCT1', 'FCL1', 'USER1',
     '30', 'C48542', '2', 'Take 1 tablet by mouth once daily', 30, 0, '1234567', 'Main Street Pharmacy',
     DATEADD(day, -10, GETDATE()), DATEADD(day, -10, GETDATE()), DATEADD(day, -10, GETDATE()),
     1, 0, 'G', GETDATE());
+
+-- Both prescriptions were sent as the stand-in's SendPrescription leaves a sent row: locked, with
+-- a reference number (LocalRxHelper.FindParentMedicationTransaction) and the status "010".
+UPDATE talriraEhr_Medication SET Locked = 1, RxReferenceNo = REPLACE(CAST(RecNo AS char(36)), '-', ''), CallResultStatusCode = '010'
+WHERE RecNo IN ('10000000-0000-0000-0000-000000000001', '10000000-0000-0000-0000-000000000002');
 
 -- The pharmacy's coverage answer sent with the RX change (the window's Requested Alternatives).
 INSERT INTO talriraRxCOO_FromPharmacy (RecNo, ParentMedRecNo, PayerIdentification, PayerName, CardholderID, CardholderLastName, CardholderFirstName, GroupID, IsProcessed)

@@ -146,28 +146,28 @@ namespace WpfRxServiceStandIn
         // Stamps the request row with its answer as RXRequestManager.ResolvedRequest stamps a resolved one: the open
         // request lists leave out a row with a response time and Request History lists it by that time, and
         // RXRequestManager.QueryPrescriptions counts a refill answered "Approved" (an RX change "RxChg Approved") as a
-        // prescription. A request is answered once.
-        string Answer(Guid medRecNo, string response, string code, string note, string userId, string answer)
+        // prescription. A request is answered once; the answer text is told whether it was an RX change.
+        string Answer(Guid medRecNo, string response, string code, string note, string userId, Func<bool, string> answer)
         {
             List<object[]> request = Query("SELECT PharmacyRequestType, PharmacyRequestResponse, PharmacyRequestResponseDateTime FROM talriraEhr_Medication WHERE RecNo = @RecNo AND IsPharmacyRequest = 1", P("@RecNo", medRecNo));
             if (request.Count == 0) return "ERROR: the pharmacy request " + medRecNo + " is not in the EHR database.";
             if (request[0][2] is DateTime) return "ERROR: the pharmacy request " + medRecNo + " was already answered (" + request[0][1] + ").";
-            if ((request[0][0] as string) == "Rx_Change") response = "RxChg " + response;
+            bool change = (request[0][0] as string) == "Rx_Change";
+            if (change) response = "RxChg " + response;
             Query("UPDATE talriraEhr_Medication SET PharmacyRequestResponse = @Response, PharmacyRequestResponseCode = @Code, PharmacyRequestResponseDateTime = GETDATE(), PharmacyRequestResponseNote = @Note, PharmacyRequestResponseUserId = @UserId WHERE RecNo = @RecNo",
                 P("@Response", response), P("@Code", code), P("@Note", note), P("@UserId", userId), P("@RecNo", medRecNo));
-            return answer;
+            return answer(change);
         }
 
         public string ApprovePharmacyRequest(PharmacyRequestMinimum toBeApprovedMedication, string dctId, string note, bool doNotSendToPharmacy, string userId, string companyId)
         {
-            string kind = string.IsNullOrEmpty(toBeApprovedMedication.RXChangeRequestType) ? "Refill request" : "Change request";
-            return Answer(toBeApprovedMedication.MedRecNo, "Approved", null, note, userId, kind + " for " + toBeApprovedMedication.MedicationName + " approved by " + dctId
+            return Answer(toBeApprovedMedication.MedRecNo, "Approved", null, note, userId, change => (change ? "Change request" : "Refill request") + " for " + toBeApprovedMedication.MedicationName + " approved by " + dctId
                 + (doNotSendToPharmacy ? ", not sent to the pharmacy." : ", sent to the pharmacy."));
         }
 
         public string DenyPharmacyRequest(Guid requestRecNo, string dctId, DeniedReasonCode? reason, string note, bool isNewPrescriptionToFollow, string userId, string companyId)
         {
-            return Answer(requestRecNo, isNewPrescriptionToFollow ? "DeniedWithNewPres" : "Denied", reason.HasValue ? reason.Value.ToString().Substring(0, 2) : null, note, userId, "Request denied by " + dctId + (reason.HasValue ? " (" + reason.Value + ")" : "")
+            return Answer(requestRecNo, isNewPrescriptionToFollow ? "DeniedWithNewPres" : "Denied", reason.HasValue ? reason.Value.ToString().Substring(0, 2) : null, note, userId, change => "Request denied by " + dctId + (reason.HasValue ? " (" + reason.Value + ")" : "")
                 + (isNewPrescriptionToFollow ? ", new prescription to follow." : "."));
         }
 
@@ -269,7 +269,7 @@ WHERE PatId = @PatId AND DataBankMedId IS NOT NULL AND ISNULL(IsDeleted, 0) = 0
                 CoverageInfo = drug[15].Length == 0 ? null : new DrugCoverageInfo
                 {
                     QuantityLimits = new ObservableCollection<string> { drug[15] }, AgeLimits = new ObservableCollection<string>(),
-                    GenderLimits = new ObservableCollection<string>(), TextMessages = new ObservableCollection<string>()
+                    GenderLimits = new ObservableCollection<string>(), TextMessages = new ObservableCollection<string> { drug[15] }
                 },
                 CopayInfoList = drug[16].Length == 0 ? null : new ObservableCollection<DrugCopayInfo> { new DrugCopayInfo { FlatAmount = drug[16] } },
                 AlternativeDrugs = GetAlternativeDrugs(patId, fbMedId, null, null, companyId)
