@@ -57,6 +57,7 @@ namespace telsaTo
         #region Button handlers
         private void OKButton_Click(object sender, RoutedEventArgs e)
         {
+            gridMed.CommitEdit(DataGridEditingUnit.Row, true);
             ListCollectionView view = gridMed.ItemsSource as ListCollectionView;
             ObservableCollection<SelectionMedication> selectedMedications = new ObservableCollection<SelectionMedication>();
 

@@ -752,8 +752,8 @@ namespace telsaTo
             }
 
             // Every path above raises OnDataValidated at most once. Disposing here sets
-            // _rxServClient to null, so SearchMedications rebuilds it through SetupDataLookups
-            // before the next search.
+            // _rxServClient to null, so SearchMedications and GetMedicationDirections rebuild it
+            // through SetupDataLookups before the next request.
             Dispose();
         }
 
@@ -1103,6 +1103,7 @@ namespace telsaTo
 
         private void GetMedicationDirections(decimal firstDataBank_GCN_SEQNO)
         {
+            if (_rxServClient == null) SetupDataLookups();
             _rxServClient.GetDefaultMedicationDirectionsAsync(firstDataBank_GCN_SEQNO);
         }
 

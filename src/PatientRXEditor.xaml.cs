@@ -1287,8 +1287,9 @@ namespace telsaTo
         }
 
         /// <summary>
-        /// Commits the selected row's pending edit. Rows are stored by the dialogs and checkbox
-        /// handlers, not here. Returns false only when EndEdit throws.
+        /// Commits the selected row's pending edit, then stores the prescription, start and stop
+        /// dates and the medication name of every listed row, each loaded by RecNo in a fresh
+        /// context. Returns false when storing throws.
         /// </summary>
         private bool Save()
         {
@@ -1297,6 +1298,18 @@ namespace telsaTo
                 IEditableObject item = this.gridMedication.SelectedItem as IEditableObject;
                 if (item != null)
                     item.EndEdit();
+
+                _conn = new EntityConnectionHelper();
+                foreach (talriraEhr_Medication med in _ehrMedicationList)
+                {
+                    talriraEhr_Medication updatedMed = _conn._context.talriraEhr_Medication.Where(o => o.RecNo == med.RecNo).First();
+                    updatedMed.PersciptionDate = med.PersciptionDate;
+                    updatedMed.StartDate = med.StartDate;
+                    updatedMed.StopDate = med.StopDate;
+                    updatedMed.MdName = med.MdName;
+                }
+                _conn._context.SaveChanges();
+                _conn = null;
                 
                 UpdateHasChanges();
                 return true;

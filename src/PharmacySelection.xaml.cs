@@ -296,9 +296,10 @@ namespace telsaTo
         }
 
         /// <summary>
-        /// This method only rereads the stored eligibility rows for the patient; nothing here sends
-        /// a new request. If that read also comes back empty, the prompt stays suppressed because
-        /// of the flag cleared above.
+        /// Sends the eligibility request, then rereads the stored eligibility rows for the patient
+        /// and searches the pharmacies again, so that the coverage and mail-order pharmacy the
+        /// service stored appear. If that read also comes back empty, the prompt stays suppressed
+        /// because of the flag cleared above.
         /// </summary>
         private void RequestPatientEligibility()
         {
@@ -306,10 +307,12 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
+                MessageBox.Show(new WpfRxServiceClient().GetRxEligibilityRequest(_patId, _dctId, talriraSysUsers.User.Id, talriraGlb.Glb.CompanyId), "Patient Eligibility Alert", MessageBoxButton.OK);
                 List<talriraEhr_SS_Eligibility> elibilities = new List<talriraEhr_SS_Eligibility>();
                 elibilities = _conn._context.talriraEhr_SS_Eligibility.Where(o => o.PatId == _patId).ToList<talriraEhr_SS_Eligibility>();
                 gridCoorBenefit.ItemsSource = elibilities;
                 RxEligibilityLoad_Completed(elibilities);
+                DoSearch();
             }
             catch (Exception ex)
             {
