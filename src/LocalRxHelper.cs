@@ -320,10 +320,11 @@ namespace telsaTo
 
       try
       {
-        // Returns null without creating anything when there is no new id (a window opened with no
-        // patient), the new id is already taken or the medication is missing.
+        // Without a new id (a window opened with no patient) the patient gets an id of its own, as
+        // the program's other ids are made. Returns null without creating anything when the new id
+        // is already taken or the medication is missing.
         if (string.IsNullOrEmpty(newPatId))
-          return null;
+          newPatId = Guid.NewGuid().ToString("N");
         talriraPat patient = _conn._context.talriraPats.Where(c => c.PatId == newPatId).FirstOrDefault();
         if (patient != null)
           return null;

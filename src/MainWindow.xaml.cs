@@ -19,8 +19,8 @@ namespace telsaTo
             InitializeComponent();
             _patId = patId;
             txtSession.Text = "User " + User.Id + ", patient " + talriraPt.Pat.Name_Full(patId);
-            AddWindow("_Prescriptions", id => new PatientRXEditor(id, User.DctId, User.Id, User.FclId, null));
-            AddWindow("Prescription _history", id => new PrescriptionHistoryPage(id, User.DctId, User.Id, User.FclId, null));
+            AddWindow("_Prescriptions", id => new PatientRXEditor(id, User.DctId, User.Id, User.FclId, talriraSys.Sys.getDate()));
+            AddWindow("Prescription _history", id => new PrescriptionHistoryPage(id, User.DctId, User.Id, User.FclId, talriraSys.Sys.getDate()));
             AddWindow("_Refill requests", id => new PharmacyRequestsPage(string.Empty, User.DctId, User.Id, User.FclId));
             AddWindow("RX _change requests", id => new RXChangePharmacyRequestsPage(string.Empty, User.DctId, User.Id, User.FclId));
             AddWindow("RX _fill notifications", id => new RxFillPharmacyRequestsPage(string.Empty, User.DctId, User.Id, User.FclId));

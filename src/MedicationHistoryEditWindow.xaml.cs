@@ -83,6 +83,15 @@ namespace telsaTo
             get { return _isRefreshRequired; }
         }
 
+        /// <summary>
+        /// True when the constructor reported a missing id and closed the window, which then must
+        /// not be shown.
+        /// </summary>
+        public bool IsIdMissing
+        {
+            get { return string.IsNullOrEmpty(_defaultPatId) || string.IsNullOrEmpty(_defaultDctId); }
+        }
+
         void IndicatePatientTakesNoMedication()
         {
             ucMedicationHistoryEditor.IndicatePatientTakesNoMedications();

@@ -613,7 +613,7 @@ namespace telsaTo
             {
                 MedicationHistoryEditWindow medEditWindow = new MedicationHistoryEditWindow(container.Medication);
                 medEditWindow.Closed += new EventHandler(medEditWindow_Closed);
-                medEditWindow.ShowDialog();
+                if (!medEditWindow.IsIdMissing) medEditWindow.ShowDialog();
             }
         }
         void medEditWindow_Closed(object sender, EventArgs e)
@@ -660,7 +660,7 @@ namespace telsaTo
             }
             MedicationHistoryEditWindow medEditWindow = new MedicationHistoryEditWindow(null, patId, dctId);
             medEditWindow.Closed += new EventHandler(medAddWindow_Closed);
-            medEditWindow.ShowDialog();
+            if (!medEditWindow.IsIdMissing) medEditWindow.ShowDialog();
         }
         void medAddWindow_Closed(object sender, EventArgs e)
         {

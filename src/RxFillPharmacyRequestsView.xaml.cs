@@ -394,7 +394,15 @@ namespace telsaTo
             _linkedPatientRequestContainer = reqContainer;
             if (_linkedPatientRequestContainer != null && _linkedPatientRequestContainer.RequestMedication != null)
             {
-                rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId);
+                talriraPat result = rxHelper.CreateAndAssociatePatientRecordFromPharmacyInfo(_linkedPatientRequestContainer.RequestMedication.MedRecNo, _patId, _userId);
+                if (result != null)
+                {
+                    _linkedPatientRequestContainer.Patient = result;
+                    _rxService_LinkMedicationToPatientCompleted(_linkedPatientRequestContainer);
+                    System.Windows.MessageBox.Show("New patient created from pharmacy's information and associated to the request successfully.");
+                }
+                else
+                    System.Windows.MessageBox.Show("Unable to add new patient record from this pharmacy patient information.");
             }
             else
                 System.Windows.MessageBox.Show("No pharmacy request selected.");
