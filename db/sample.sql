@@ -31,11 +31,11 @@ VALUES ('1234567', 'Main Street Pharmacy', '100 Main St', 'Springfield', 'IL', '
 -- The EHR's medication list (LocalRxHelper.GetAvailableDoctorMedications, FindMedicationByName):
 -- the drug labels of the stand-in's Data/drugs.csv with their class.
 INSERT INTO talriraMedication (RecNo, Name, MedClass)
-VALUES (NEWID(), 'Amoxicillin 500 MG Capsule', 'Penicillins'), (NEWID(), 'Cephalexin 500 MG Capsule', 'Cephalosporins'),
-       (NEWID(), 'Lisinopril 10 MG Tablet', 'ACE Inhibitors'), (NEWID(), 'Zestril 10 MG Tablet', 'ACE Inhibitors'),
-       (NEWID(), 'Losartan 50 MG Tablet', 'Angiotensin Receptor Blockers'), (NEWID(), 'Warfarin 5 MG Tablet', 'Anticoagulants'),
-       (NEWID(), 'Ibuprofen 800 MG Tablet', 'NSAIDs'), (NEWID(), 'Oxycodone 5 MG Tablet', 'Opioid Analgesics'),
-       (NEWID(), 'Alprazolam 0.5 MG Tablet', 'Benzodiazepines'), (NEWID(), 'Metformin 500 MG Tablet', 'Biguanides');
+VALUES (NEWID(), 'AMOXICILLIN 500 MG CAPSULE', 'Penicillins'), (NEWID(), 'CEPHALEXIN 500 MG CAPSULE', 'Cephalosporins'),
+       (NEWID(), 'LISINOPRIL 10 MG TABLET', 'ACE Inhibitors'), (NEWID(), 'ZESTRIL 10 MG TABLET', 'ACE Inhibitors'),
+       (NEWID(), 'LOSARTAN 50 MG TABLET', 'Angiotensin Receptor Blockers'), (NEWID(), 'WARFARIN 5 MG TABLET', 'Anticoagulants'),
+       (NEWID(), 'IBUPROFEN 800 MG TABLET', 'NSAIDs'), (NEWID(), 'OXYCODONE 5 MG TABLET', 'Opioid Analgesics'),
+       (NEWID(), 'ALPRAZOLAM 0.5 MG TABLET', 'Benzodiazepines'), (NEWID(), 'METFORMIN 500 MG TABLET', 'Biguanides');
 
 INSERT INTO talriraFcl (RecNo, FclId, FclDesc, Addr, City, State, Zip, Phone)
 VALUES (NEWID(), 'FCL1', 'Main Clinic', '200 Clinic Way', 'Springfield', 'IL', '62701', '2175550300');
@@ -60,7 +60,7 @@ VALUES ('PAT1', 'Penicillin', GETDATE(), 0, 'DCT1', 'USER1', GETDATE());
 -- An active medication: no pharmacy request (IsPharmacyRequest NULL), not deleted, no stop date.
 INSERT INTO talriraEhr_Medication (RecNo, PatId, DctId, FclId, UserId, MdName, Description, DataBankMedId, NDC, RxNormCode, Strength,
     Qty, QtyQualifier, NoRefills, Directions, DaysSupply, DEAScheduleClass, NCPDPID, Pharmacy, PersciptionDate, StartDate, TransactionDateTime)
-VALUES ('10000000-0000-0000-0000-000000000001', 'PAT1', 'DCT1', 'FCL1', 'USER1', 'Warfarin 5 MG Tablet', 'Warfarin 5 MG Tablet', 106, '00093172201', '855332', '5 MG',
+VALUES ('10000000-0000-0000-0000-000000000001', 'PAT1', 'DCT1', 'FCL1', 'USER1', 'WARFARIN 5 MG TABLET', 'WARFARIN 5 MG TABLET', 106, '00093172201', '855332', '5 MG',
     '30', 'C48542', '2', 'Take 1 tablet by mouth once daily as directed', 30, 0, '1234567', 'Main Street Pharmacy',
     DATEADD(month, -2, GETDATE()), DATEADD(month, -2, GETDATE()), DATEADD(month, -2, GETDATE()));
 
@@ -69,7 +69,7 @@ VALUES ('10000000-0000-0000-0000-000000000001', 'PAT1', 'DCT1', 'FCL1', 'USER1',
 INSERT INTO talriraEhr_Medication (RecNo, PatId, DctId, FclId, UserId, MdName, Description, DataBankMedId, NDC, Strength,
     Qty, QtyQualifier, NoRefills, Directions, DaysSupply, DEAScheduleClass, NCPDPID, Pharmacy, PersciptionDate, StartDate, TransactionDateTime,
     IsRXChangeRequested, IsRXChangeResponsed, RXChangeRequestType, RXChangeRequestedDateTime)
-VALUES ('10000000-0000-0000-0000-000000000002', 'PAT1', 'DCT1', 'FCL1', 'USER1', 'Zestril 10 MG Tablet', 'Zestril 10 MG Tablet', 104, '00310013139', '10 MG',
+VALUES ('10000000-0000-0000-0000-000000000002', 'PAT1', 'DCT1', 'FCL1', 'USER1', 'ZESTRIL 10 MG TABLET', 'ZESTRIL 10 MG TABLET', 104, '00310013139', '10 MG',
     '30', 'C48542', '2', 'Take 1 tablet by mouth once daily', 30, 0, '1234567', 'Main Street Pharmacy',
     DATEADD(day, -10, GETDATE()), DATEADD(day, -10, GETDATE()), DATEADD(day, -10, GETDATE()),
     1, 0, 'G', GETDATE());
@@ -89,10 +89,10 @@ VALUES (NEWID(), '10000000-0000-0000-0000-000000000002', 'PBM1', 'Stand-in PBM',
 INSERT INTO talriraEhr_Medication (RecNo, PatId, DctId, MdName, Description, NDC, Qty, QtyQualifier, NoRefills, Directions, DaysSupply,
     DEAScheduleClass, NCPDPID, Pharmacy, TransactionDateTime, IsPharmacyRequest, PharmacyRequestType, PharmacyRequestMessageId,
     PharmacyPatId, PharmacyPatLastName, PharmacyPatFirstName, PharmacyPatDOB, PharmacyPatGender, PharmacyPatAddr1, PharmacyPatCity, PharmacyPatState, PharmacyPatZip, PharmacyPatPrimaryPhone)
-VALUES ('10000000-0000-0000-0000-000000000011', 'PAT1', 'DCT1', 'Metformin 500 MG Tablet', 'Metformin 500 MG Tablet', '00093104801', '60', 'C48542', '3',
+VALUES ('10000000-0000-0000-0000-000000000011', 'PAT1', 'DCT1', 'METFORMIN 500 MG TABLET', 'METFORMIN 500 MG TABLET', '00093104801', '60', 'C48542', '3',
     'Take 1 tablet by mouth twice daily with meals', 30, 0, '1234567', 'Main Street Pharmacy', DATEADD(hour, -3, GETDATE()), 1, 'Refill', 'REFILL-0001',
     'MS-2201', 'Rivera', 'Ana', '19700412', 'F', '12 Elm St', 'Springfield', 'IL', '62704', '2175550123'),
-       ('10000000-0000-0000-0000-000000000012', NULL, 'DCT1', 'Losartan 50 MG Tablet', 'Losartan 50 MG Tablet', '00093736598', '30', 'C48542', '5',
+       ('10000000-0000-0000-0000-000000000012', NULL, 'DCT1', 'LOSARTAN 50 MG TABLET', 'LOSARTAN 50 MG TABLET', '00093736598', '30', 'C48542', '5',
     'Take 1 tablet by mouth once daily', 30, 0, '1234567', 'Main Street Pharmacy', DATEADD(hour, -2, GETDATE()), 1, 'Refill', 'REFILL-0002',
     'MS-2201', 'Rivera', 'Ana', '19700412', 'F', '12 Elm St', 'Springfield', 'IL', '62704', '2175550123');
 
@@ -111,7 +111,7 @@ INSERT INTO talriraEhr_Medication (RecNo, PatId, DctId, MdName, Description, NDC
     DEAScheduleClass, NCPDPID, Pharmacy, TransactionDateTime, IsPharmacyRequest, PharmacyRequestType, PharmacyRequestMessageId, ParentMedicationRecNo,
     RXChangeRequestType, NoteFromPharmacy,
     PharmacyPatId, PharmacyPatLastName, PharmacyPatFirstName, PharmacyPatDOB, PharmacyPatGender, PharmacyPatAddr1, PharmacyPatCity, PharmacyPatState, PharmacyPatZip, PharmacyPatPrimaryPhone)
-VALUES ('10000000-0000-0000-0000-000000000013', 'PAT1', 'DCT1', 'Lisinopril 10 MG Tablet', 'Lisinopril 10 MG Tablet', '00172375860', '30', 'C48542', '2',
+VALUES ('10000000-0000-0000-0000-000000000013', 'PAT1', 'DCT1', 'LISINOPRIL 10 MG TABLET', 'LISINOPRIL 10 MG TABLET', '00172375860', '30', 'C48542', '2',
     'Take 1 tablet by mouth once daily', 30, 0, '1234567', 'Main Street Pharmacy', DATEADD(hour, -1, GETDATE()), 1, 'Rx_Change', 'RXCHG-0001',
     '10000000-0000-0000-0000-000000000002', 'G', 'Generic substitution requested.',
     'MS-2201', 'Rivera', 'Ana', '19700412', 'F', '12 Elm St', 'Springfield', 'IL', '62704', '2175550123');
@@ -120,7 +120,7 @@ VALUES ('10000000-0000-0000-0000-000000000013', 'PAT1', 'DCT1', 'Lisinopril 10 M
 INSERT INTO talriraEhr_Medication (RecNo, PatId, DctId, MdName, Description, NDC, Qty, QtyQualifier, NoRefills, Directions, DaysSupply,
     DEAScheduleClass, NCPDPID, Pharmacy, TransactionDateTime, IsPharmacyRequest, PharmacyRequestType, PharmacyRequestMessageId, ParentMedicationRecNo,
     PharmacyPatId, PharmacyPatLastName, PharmacyPatFirstName, PharmacyPatDOB, PharmacyPatGender, PharmacyPatAddr1, PharmacyPatCity, PharmacyPatState, PharmacyPatZip, PharmacyPatPrimaryPhone)
-VALUES ('10000000-0000-0000-0000-000000000014', 'PAT1', 'DCT1', 'Warfarin 5 MG Tablet', 'Warfarin 5 MG Tablet', '00093172201', '30', 'C48542', '2',
+VALUES ('10000000-0000-0000-0000-000000000014', 'PAT1', 'DCT1', 'WARFARIN 5 MG TABLET', 'WARFARIN 5 MG TABLET', '00093172201', '30', 'C48542', '2',
     'Take 1 tablet by mouth once daily as directed', 30, 0, '1234567', 'Main Street Pharmacy', GETDATE(), 1, 'RxFill', 'RXFILL-0001',
     '10000000-0000-0000-0000-000000000001',
     'MS-2201', 'Rivera', 'Ana', '19700412', 'F', '12 Elm St', 'Springfield', 'IL', '62704', '2175550123');

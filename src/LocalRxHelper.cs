@@ -320,11 +320,12 @@ namespace telsaTo
 
       try
       {
-        // Without a new id (a window opened with no patient) the patient gets an id of its own, as
-        // the program's other ids are made. Returns null without creating anything when the new id
-        // is already taken or the medication is missing.
+        // Without a new id (a window opened with no patient) the patient gets an id of its own, made
+        // from a new Guid as the program's other ids are, cut to the 25 characters in which the
+        // program passes a patient id. Returns null without creating anything when the new id is
+        // already taken or the medication is missing.
         if (string.IsNullOrEmpty(newPatId))
-          newPatId = Guid.NewGuid().ToString("N");
+          newPatId = Guid.NewGuid().ToString("N").Substring(0, 25);
         talriraPat patient = _conn._context.talriraPats.Where(c => c.PatId == newPatId).FirstOrDefault();
         if (patient != null)
           return null;
