@@ -143,7 +143,8 @@ namespace telsaTo
 
         private void rxServClient_GetRXQtyQualifierLookupValuesCompleted(object sender, GetRXQtyQualifierLookupValuesCompletedEventArgs e)
         {
-            edQtyQualifierNew.ItemsSource = e.Result;
+            if (e.Error == null && !e.Cancelled)
+                edQtyQualifierNew.ItemsSource = e.Result;
         }
 
         public void Reset()
@@ -172,12 +173,16 @@ namespace telsaTo
             if (edQtyQualifier.Text.Length > 6)
                 edQtyQualifier.Text = edQtyQualifier.Text.Trim();
 
-            // An empty or wrong-length qualifier throws here instead of showing a message box,
+            // An empty or wrong-length qualifier shows a message box and stops here,
             // even though ValidateMedicationCanBeSent already accepted an empty qualifier.
             if (edQtyQualifier.Text.Length == 6)            
                 _currentPharmacyRequestContainer.RequestMedication.QtyQualifier = edQtyQualifier.Text;            
             else            
-                throw new Exception("Please Check the Quantity Qualifier. Exactly 6 characters needed");
+            {
+                MessageBox.Show("Please Check the Quantity Qualifier. Exactly 6 characters needed", "Quantity Qualifier Error", MessageBoxButton.OK);
+                edQtyQualifier.Focus();
+                return;
+            }
 
             _currentPharmacyRequestContainer.RequestMedication.MedicationDirections = edDirections.Text;
             _currentPharmacyRequestContainer.RequestMedication.DoNotSub = cboxNoSubs.IsChecked;
@@ -601,7 +606,12 @@ namespace telsaTo
         {
             busyIndicatorApprovingPharmacyRequest.IsBusy = false;
 
-            if (e.Result.StartsWith("ERROR"))
+            if (e.Error != null || e.Cancelled)
+            {
+                _lastApproveSuccess = false;
+                MessageBox.Show(e.Error != null ? e.Error.Message : "The approval request was cancelled.", "Error", MessageBoxButton.OK);
+            }
+            else if (e.Result.StartsWith("ERROR"))
             {
                 _lastApproveSuccess = false;
                 MessageBox.Show(e.Result, "Error", MessageBoxButton.OK);
