@@ -101,8 +101,8 @@ namespace telsaTo
         }
 
         void _rxService_GetEligibilityInfoCompleted(object sender, GetEligibilityInfoCompletedEventArgs e) {
-            // This runs before the error check, so a failed call leaves an empty panel with no
-            // message.
+            // This runs before the error check, so a failed call leaves an empty panel and shows
+            // the error message.
             this.busyIndicator1.IsBusy = false;
             this.LayoutRoot.Children.Clear();
             if (e.Error == null) {
@@ -139,6 +139,9 @@ namespace telsaTo
                 }
                 catch (Exception) {
                 }
+            }
+            else {
+                MessageBox.Show(e.Error.Message);
             }
         }
 
