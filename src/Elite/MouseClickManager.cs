@@ -15,6 +15,8 @@ namespace telsaTo.Elite
 
         private bool Clicked { get; set; }
 
+        private MouseButtonEventArgs pendingClick;
+
         public Control Control { get; set; }
 
         /// <summary>
@@ -45,6 +47,7 @@ namespace telsaTo.Elite
                     // Each first click starts a thread that sleeps for Timeout; if no second click
                     // has cleared the flag by then, that thread raises Click.
                     Clicked = true;
+                    pendingClick = e;
 
                     ParameterizedThreadStart start = new ParameterizedThreadStart(ResetThread);
                     Thread thread = new Thread(start);
@@ -58,7 +61,7 @@ namespace telsaTo.Elite
             Thread.Sleep(Timeout);
             lock (this)
             {
-                if (Clicked)
+                if (Clicked && ReferenceEquals(pendingClick, state))
                 {
                     Clicked = false;
                     // Click is raised with this manager as sender, not the original sender.
