@@ -97,7 +97,7 @@ namespace telsaTo
         /// </summary>
         private void DaysAgoButton_Click(object sender, RoutedEventArgs e)
         {
-            if (_ago == "")
+            if (_ago == "" || !AgoFitsInt16())
             {
                 MessageBox.Show("Please use numbers to Select Day");
             }
@@ -112,7 +112,7 @@ namespace telsaTo
 
         private void WeeksAgoButton_Click(object sender, RoutedEventArgs e)
         {
-            if (_ago == "")
+            if (_ago == "" || !AgoFitsInt16())
             {
                 MessageBox.Show("Please use numbers to Select Week");
             }
@@ -128,7 +128,7 @@ namespace telsaTo
 
         private void MonthsAgoButton_Click(object sender, RoutedEventArgs e)
         {
-            if (_ago == "")
+            if (_ago == "" || !AgoFitsInt16())
             {
                 MessageBox.Show("Please use numbers to Select Month");
             }
@@ -145,7 +145,7 @@ namespace telsaTo
 
         private void YearsAgoButton_Click(object sender, RoutedEventArgs e)
         {
-            if (_ago == "")
+            if (_ago == "" || !AgoFitsInt16())
             {
                 MessageBox.Show("Please use numbers to Select Years");
             }
@@ -243,6 +243,18 @@ namespace telsaTo
             if (month == 11) { return "Nov"; }
             if (month == 12) { return "Dec"; }
             return "";
+        }
+
+        /// <summary>
+        /// True when the entered digits fit a 16-bit number; otherwise clears them so they can be
+        /// entered again.
+        /// </summary>
+        private bool AgoFitsInt16()
+        {
+            short value;
+            if (Int16.TryParse(_ago, out value)) { return true; }
+            _ago = "";
+            return false;
         }
 
         private void TriggerOnFinished()
