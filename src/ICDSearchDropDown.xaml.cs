@@ -276,10 +276,10 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
-                // Matches the text anywhere in the code or the description of the global list, not
+                // Matches the text anywhere in the code or the description of the local list, not
                 // only as a prefix, and caps the results at 50. Every row is marked as being in
                 // the local list.
-                return (from icd in _conn._context.talriraIcdDirs
+                return (from icd in _conn._context.talriraIcds
                         where icd.IcdName.Contains(icdPrefix) || icd.IcdDesc.Contains(icdPrefix)
                         select new SimpleIcdCode { IcdDesc = icd.IcdDesc, IcdName = icd.IcdName, IsInLocalList=true })
                                                      .Take(50).ToList();
