@@ -405,13 +405,14 @@ namespace telsaTo.MedicationLibrary
                                          RequestType = "Prescription"
                                      })
                                      .OrderByDescending(c => c.Medication.PersciptionDate)
-                                     .ThenByDescending(c => c.Medication.TransactionDateTime);
+                                     .ThenByDescending(c => c.Medication.TransactionDateTime)
+                                     .ToList();
 
                 // The patient is loaded once and attached to every container.
                 talriraPat patient = _conn._context.talriraPats.Where(pat => pat.PatId == patId).FirstOrDefault();
 
-                // This loop runs the deferred query. The sequence returned below is that same
-                // query, so enumerating it again runs the query again.
+                // The query has already run into a list. The loop below and the returned sequence
+                // share the same containers.
                 foreach (PrescriptionContainer seg in prescriptions)
                 {
                     seg.Patient = patient;
@@ -464,7 +465,8 @@ namespace telsaTo.MedicationLibrary
                                          RequestType = "Prescription"
                                      })
                                      .OrderByDescending(c => c.Medication.PersciptionDate)
-                                     .ThenByDescending(c => c.Medication.TransactionDateTime);
+                                     .ThenByDescending(c => c.Medication.TransactionDateTime)
+                                     .ToList();
 
                 talriraPat patient = _conn._context.talriraPats.Where(pat => pat.PatId == patId).FirstOrDefault();
 
