@@ -122,6 +122,14 @@ namespace telsaTo
         /// </summary>
         private void newThread_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                _patMinInfo = null;
+                busyIndicator.IsBusy = false;
+                gridPatient.ItemsSource = null;
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             if (_patMinInfo != null)            
                 SearchPotentialMatchedPatientsCompleted(_patMinInfo);
             
@@ -342,12 +350,14 @@ namespace telsaTo
                             patMinInfo.Add(pat);
                 }
 
-                // This pass has no empty-value guards. An empty address or zip does not narrow the
+                // This pass matches nothing unless address, city, state or zip is given. Otherwise it
+                // has no empty-value guards. An empty address or zip does not narrow the
                 // results, but an empty city or state matches only records whose uppercased value
                 // equals the empty string.
                 queryables = (from pat in _conn._context.talriraPats
 
                               where
+                                (!string.IsNullOrEmpty(address) || !string.IsNullOrEmpty(city) || !string.IsNullOrEmpty(state) || !string.IsNullOrEmpty(zipcode)) &&
                                 pat.Addr.ToUpper().Contains(address) &&
                                 pat.City.ToUpper() == city &&
                                 pat.State.ToUpper() == state &&
