@@ -97,7 +97,8 @@ namespace telsaTo
     {
       // This lookup feeds only the drop-down. Validation checks edQtyQualifier against
       // _qtyQualifiersLookup, not against this result.
-      edQtyQualifierNew.ItemsSource = e.Result;
+      if (e.Error == null && !e.Cancelled)
+        edQtyQualifierNew.ItemsSource = e.Result;
     }
 
     
@@ -148,7 +149,7 @@ namespace telsaTo
         if (ids.Count > 0)
         {
           List<talriraEhr_Medication> rxMeds = GetMedicationData(ids);
-          if (rxMeds.Count > 0)
+          if (rxMeds != null && rxMeds.Count > 0)
           {
             MedicationPrescriptionPrint printMeds = new MedicationPrescriptionPrint(_currentPharmacyRequestContainer.RequestMedication.DctId, _currentPharmacyRequestContainer.RequestMedication.PatId, rxMeds, _fclId, pharmacyNCPDP, true, "", true);
             printMeds.ShowDialog();
@@ -276,7 +277,7 @@ namespace telsaTo
 
       if (!string.IsNullOrEmpty(edQtyQualifier.Text))
       {
-        // An empty qualifier is not checked here, but DoApproveRequest later throws on any
+        // An empty qualifier is not checked here, but DoApproveRequest later rejects any
         // qualifier that is not exactly 6 characters.
         if (!_qtyQualifiersLookup.Contains(edQtyQualifier.Text))
         {
@@ -373,7 +374,7 @@ namespace telsaTo
       _currentPharmacyRequestContainer.RequestMedication.Qty = edQty.Text;
       
       // Only values longer than 6 are trimmed. For example, a padded 8-character value that trims
-      // to 6 is accepted, while a 5-character value throws instead of showing a message box.
+      // to 6 is accepted, while a 5-character value shows a message box and stops here.
       if(edQtyQualifier.Text.Length > 6)
       {
           edQtyQualifier.Text = edQtyQualifier.Text.Trim();
@@ -384,7 +385,9 @@ namespace telsaTo
       }
       else
       {
-          throw new Exception("Please Check the Quantity Qualifier. Exactly 6 characters needed");
+          MessageBox.Show("Please Check the Quantity Qualifier. Exactly 6 characters needed", "Quantity Qualifier Error", MessageBoxButton.OK);
+          edQtyQualifier.Focus();
+          return;
       }
       
       _currentPharmacyRequestContainer.RequestMedication.MedicationDirections = edDirections.Text;
@@ -449,7 +452,12 @@ namespace telsaTo
     {
       busyIndicatorApprovingPharmacyRequest.IsBusy = false;
         
-      if (e.Result.StartsWith("ERROR"))
+      if (e.Error != null)
+      {
+        _lastApproveSuccess = false;
+        MessageBox.Show(e.Error.Message, "Error", MessageBoxButton.OK);
+      }
+      else if (e.Result.StartsWith("ERROR"))
       {
         _lastApproveSuccess = false;
         MessageBox.Show(e.Result, "Error", MessageBoxButton.OK);
@@ -496,7 +504,7 @@ namespace telsaTo
           {
             referredMed = _conn._context.talriraEhr_Medication.Where(o => o.RecNo == previousMed.ParentMedicationRecNo).FirstOrDefault();
           }
-          talriraRxCOO_FromPharmacy[] rxChanges = _conn._context.talriraRxCOO_FromPharmacy.Where(o => o.ParentMedRecNo == _currentPharmacyRequestContainer.ReferPrescription.MedRecNo).ToArray();
+          talriraRxCOO_FromPharmacy[] rxChanges = _conn._context.talriraRxCOO_FromPharmacy.Where(o => o.ParentMedRecNo == referredMed.RecNo).ToArray();
           referredMed.IsRXChangeResponsed = true;
           referredMed.RXChangeResponseDateTime = talriraSys.Sys.getDateTime();
           referredMed.RXChangeResponseType = !string.IsNullOrEmpty(previousMed.PharmacyRequestResponse) ? previousMed.PharmacyRequestResponse : string.Empty;
@@ -520,7 +528,7 @@ namespace telsaTo
 
           // Every Rx_Change request under the same parent is marked processed, not just the one
           // approved here.
-          talriraEhr_Medication[] rxChangeRequests = _conn._context.talriraEhr_Medication.Where(o => o.ParentMedicationRecNo == _currentPharmacyRequestContainer.ReferPrescription.MedRecNo && o.IsPharmacyRequest == true &&
+          talriraEhr_Medication[] rxChangeRequests = _conn._context.talriraEhr_Medication.Where(o => o.ParentMedicationRecNo == referredMed.RecNo && o.IsPharmacyRequest == true &&
           o.PharmacyRequestType == "Rx_Change").ToArray();
           if (rxChangeRequests != null)
           {
