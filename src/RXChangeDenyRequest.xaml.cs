@@ -141,7 +141,8 @@ namespace telsaTo
 
                         // Outcome records are matched by the referenced prescription's MedRecNo,
                         // not the request's.
-                        talriraRxCOO_FromPharmacy[] collectionOfOutcomeRecords = _conn._context.talriraRxCOO_FromPharmacy.Where(o => o.ParentMedRecNo == _currentPharmacyRequest.ReferPrescription.MedRecNo).ToArray();
+                        Guid refMedRecNo = _currentPharmacyRequest.ReferPrescription.MedRecNo != Guid.Empty ? _currentPharmacyRequest.ReferPrescription.MedRecNo : RefMedication.RecNo;
+                        talriraRxCOO_FromPharmacy[] collectionOfOutcomeRecords = _conn._context.talriraRxCOO_FromPharmacy.Where(o => o.ParentMedRecNo == refMedRecNo).ToArray();
 
                         RefMedication.IsRXChangeResponsed = true;
                         RefMedication.RXChangeResponseDateTime = talriraSys.Sys.getDateTime();
@@ -159,7 +160,7 @@ namespace telsaTo
 
                         // Every RX_Change request under the same referenced prescription is marked
                         // processed, not only this one.
-                        talriraEhr_Medication[] RxChangeRequestMedications = _conn._context.talriraEhr_Medication.Where(o => o.ParentMedicationRecNo == _currentPharmacyRequest.ReferPrescription.MedRecNo 
+                        talriraEhr_Medication[] RxChangeRequestMedications = _conn._context.talriraEhr_Medication.Where(o => o.ParentMedicationRecNo == refMedRecNo 
                                                                             && o.IsPharmacyRequest == true && o.PharmacyRequestType == "RX_Change").ToArray();
                         if (RxChangeRequestMedications != null)
                         {
@@ -336,8 +337,9 @@ namespace telsaTo
             return ret;
         }
         /// <summary>
-        /// Sends the denial only if a qualifying child prescription now exists. ProcessCompleted is
-        /// raised either way, and ProcessSuccess tells the caller which case happened.
+        /// Sends the denial only if a qualifying child prescription now exists; its completion
+        /// handler then raises ProcessCompleted. Otherwise ProcessCompleted is raised here with
+        /// ProcessSuccess false.
         /// </summary>
         void newPrescriptionWindow_Closed(object sender, EventArgs e)
         {
@@ -350,10 +352,12 @@ namespace telsaTo
                 _processSucess = true;
             }
             else
+            {
                 _processSucess = false;
 
-            if (this.ProcessCompleted != null)
-                this.ProcessCompleted(this, null);
+                if (this.ProcessCompleted != null)
+                    this.ProcessCompleted(this, null);
+            }
         }
         /// <summary>
         /// Create new prescription record using the request as default fields
