@@ -253,7 +253,8 @@ namespace telsaTo
             }
             catch (Exception ex)
             {
-               
+                busyIndicator.IsBusy = false;
+                MessageBox.Show(ex.Message, "Patient Eligibility Alert", MessageBoxButton.OK);
             }
         }
 
