@@ -53,6 +53,9 @@ VALUES (NEWID(), 'PAT1', 'Rivera, Ana', 'Rivera', 'Ana', '19700412', 'F', '12 El
 
 INSERT INTO talriraPatPharmacy (PatId, NCPDPID, LastActionDate, SequenceOrder) VALUES ('PAT1', '1234567', GETDATE(), 1);
 
+-- The patient's consent to download medication history (RXHistoryRequest.GetPatientConsent).
+INSERT INTO talriraNpp (RecNo, PatId, RetrieveMedHist) VALUES (NEWID(), 'PAT1', 1);
+
 -- An allergy, unresolved, screened by its description.
 INSERT INTO talriraEhr_Allergy (PatId, AllergyDescription, ServiceDate, IsResolved, DctId, UserId, CreatedDate)
 VALUES ('PAT1', 'Penicillin', GETDATE(), 0, 'DCT1', 'USER1', GETDATE());

@@ -181,7 +181,7 @@ namespace telsaTo
                     MessageBox.Show("Error retrieving patient consent information. Details: " + exc.Message, "Medication History Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 }
 
-                if ((retConsent.HasValue && retConsent.Value == true) || (retConsent.HasValue == false))
+                if (retConsent.HasValue && retConsent.Value == true)
                 {
                     if (String.IsNullOrEmpty(_patId))
                         MessageBox.Show("Please select a patient to request medication history.", "Error", MessageBoxButton.OK);
