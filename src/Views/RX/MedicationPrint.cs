@@ -257,7 +257,7 @@ namespace telsaTo.Views.RX
         {
             IEnumerable<talriraEhr_Medication> patientMeds = _conn._context.talriraEhr_Medication.Where(c => c.PatId == patId &&
                                                             (c.IsDeleted == null || c.IsDeleted == false) && c.StopDate == null &&
-                                                            (c.IsPharmacyRequest == null ||
+                                                            (c.IsPharmacyRequest == null || c.IsPharmacyRequest == false ||
                                                             (c.PharmacyRequestType == "Refill" && c.PharmacyRequestResponseDateTime != null &&
                                                             (c.PharmacyRequestResponse.Contains("Approved") || c.PharmacyRequestResponse.Contains("Printed"))))).OrderByDescending(c => c.PersciptionDate);
             return patientMeds;
