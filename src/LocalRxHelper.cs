@@ -1260,7 +1260,7 @@ namespace telsaTo
         result = _conn._context.talriraEhr_Medication.Any(c => c.PatId == patId
                                                 && (c.IsDeleted.HasValue == false || c.IsDeleted == false)
                                                 && c.StopDate.HasValue == false
-                                                && (c.IsPharmacyRequest.HasValue == false 
+                                                && (c.IsPharmacyRequest.HasValue == false || c.IsPharmacyRequest == false
                                                   || (c.PharmacyRequestType == "Refill" && c.PharmacyRequestResponseDateTime.HasValue && (c.PharmacyRequestResponse.Contains("Approved")
                                                                                                                                       || c.PharmacyRequestResponse.Contains("Printed")))));
       }

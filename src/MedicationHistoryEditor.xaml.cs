@@ -428,7 +428,7 @@ namespace telsaTo
                         where m.PatId == patId
                              && (m.IsDeleted.HasValue == false || m.IsDeleted == false)
                              && m.StopDate.HasValue == false
-                             && (m.IsPharmacyRequest.HasValue == false || (m.PharmacyRequestType == "Refill" && m.PharmacyRequestResponseDateTime.HasValue && (m.PharmacyRequestResponse.Contains("Approved") || m.PharmacyRequestResponse.Contains("Printed"))))
+                             && (m.IsPharmacyRequest.HasValue == false || m.IsPharmacyRequest == false || (m.PharmacyRequestType == "Refill" && m.PharmacyRequestResponseDateTime.HasValue && (m.PharmacyRequestResponse.Contains("Approved") || m.PharmacyRequestResponse.Contains("Printed"))))
                         orderby m.PersciptionDate descending
                         select m).AsQueryable();
 

@@ -614,7 +614,7 @@ namespace telsaTo.MedicationLibrary
 
             return _conn._context.talriraEhr_Medication
                 .Where(med => (med.IsDeleted.HasValue == false || med.IsDeleted == false) &&
-                    (med.IsPharmacyRequest.HasValue == false ||
+                    (med.IsPharmacyRequest.HasValue == false || med.IsPharmacyRequest == false ||
                     (med.PharmacyRequestType == refill && med.PharmacyRequestResponseDateTime.HasValue &&
                         (med.PharmacyRequestResponse.Contains("Approved") || med.PharmacyRequestResponse.Contains("Printed"))) ||
                     (med.IsPharmacyRequest.HasValue == true && med.PharmacyRequestType == "Rx_Change" &&
