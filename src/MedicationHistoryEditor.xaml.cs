@@ -310,7 +310,8 @@ namespace telsaTo
 
         private void rxServClient_GetRXQtyQualifierLookupValuesCompleted(object sender, RXServiceReference.GetRXQtyQualifierLookupValuesCompletedEventArgs e)
         {
-            this.edQtyQualifier.ItemsSource = e.Result;
+            if (e.Error == null)
+                this.edQtyQualifier.ItemsSource = e.Result;
 
             // If this reply arrives before LoadMedication, _editMed is null and the boxes are left
             // as they are. Setting IsChecked raises the Checked and Unchecked handlers, which
