@@ -91,8 +91,8 @@ namespace telsaTo
 
             try
             {
-                // Reading Result rethrows the call's error when the call failed; that exception is
-                // swallowed below, leaving the list and message as before.
+                // Reading Result rethrows the call's error when the call failed; that error is shown
+                // below, leaving the list and message as before.
                 ObservableCollection<DrugProductDetail> formularys = e.Result;
                 
                 this.lboxFormularyInfo.ItemsSource = formularys;
@@ -110,6 +110,8 @@ namespace telsaTo
             }
             catch (Exception)
             {
+                if (e.Error != null)
+                    MessageBox.Show(e.Error.Message);
             }
         }
 
