@@ -310,7 +310,8 @@ namespace telsaTo
 
         private void rxServClient_GetRXQtyQualifierLookupValuesCompleted(object sender, RXServiceReference.GetRXQtyQualifierLookupValuesCompletedEventArgs e)
         {
-            this.edQtyQualifier.ItemsSource = e.Result;
+            if (e.Error == null)
+                this.edQtyQualifier.ItemsSource = e.Result;
 
             // If this reply arrives before LoadMedication, _editMed is null and the boxes are left
             // as they are. Setting IsChecked raises the Checked and Unchecked handlers, which
@@ -428,7 +429,7 @@ namespace telsaTo
                         where m.PatId == patId
                              && (m.IsDeleted.HasValue == false || m.IsDeleted == false)
                              && m.StopDate.HasValue == false
-                             && (m.IsPharmacyRequest.HasValue == false || (m.PharmacyRequestType == "Refill" && m.PharmacyRequestResponseDateTime.HasValue && (m.PharmacyRequestResponse.Contains("Approved") || m.PharmacyRequestResponse.Contains("Printed"))))
+                             && (m.IsPharmacyRequest.HasValue == false || m.IsPharmacyRequest == false || (m.PharmacyRequestType == "Refill" && m.PharmacyRequestResponseDateTime.HasValue && (m.PharmacyRequestResponse.Contains("Approved") || m.PharmacyRequestResponse.Contains("Printed"))))
                         orderby m.PersciptionDate descending
                         select m).AsQueryable();
 

@@ -405,13 +405,14 @@ namespace telsaTo.MedicationLibrary
                                          RequestType = "Prescription"
                                      })
                                      .OrderByDescending(c => c.Medication.PersciptionDate)
-                                     .ThenByDescending(c => c.Medication.TransactionDateTime);
+                                     .ThenByDescending(c => c.Medication.TransactionDateTime)
+                                     .ToList();
 
                 // The patient is loaded once and attached to every container.
                 talriraPat patient = _conn._context.talriraPats.Where(pat => pat.PatId == patId).FirstOrDefault();
 
-                // This loop runs the deferred query. The sequence returned below is that same
-                // query, so enumerating it again runs the query again.
+                // The query has already run into a list. The loop below and the returned sequence
+                // share the same containers.
                 foreach (PrescriptionContainer seg in prescriptions)
                 {
                     seg.Patient = patient;
@@ -464,7 +465,8 @@ namespace telsaTo.MedicationLibrary
                                          RequestType = "Prescription"
                                      })
                                      .OrderByDescending(c => c.Medication.PersciptionDate)
-                                     .ThenByDescending(c => c.Medication.TransactionDateTime);
+                                     .ThenByDescending(c => c.Medication.TransactionDateTime)
+                                     .ToList();
 
                 talriraPat patient = _conn._context.talriraPats.Where(pat => pat.PatId == patId).FirstOrDefault();
 
@@ -612,7 +614,7 @@ namespace telsaTo.MedicationLibrary
 
             return _conn._context.talriraEhr_Medication
                 .Where(med => (med.IsDeleted.HasValue == false || med.IsDeleted == false) &&
-                    (med.IsPharmacyRequest.HasValue == false ||
+                    (med.IsPharmacyRequest.HasValue == false || med.IsPharmacyRequest == false ||
                     (med.PharmacyRequestType == refill && med.PharmacyRequestResponseDateTime.HasValue &&
                         (med.PharmacyRequestResponse.Contains("Approved") || med.PharmacyRequestResponse.Contains("Printed"))) ||
                     (med.IsPharmacyRequest.HasValue == true && med.PharmacyRequestType == "Rx_Change" &&
