@@ -40,12 +40,12 @@ namespace telsaTo
         /// Holds the last patient, pharmacy or date search. The Active, Inactive and All options
         /// filter it in memory without a new query.
         /// </summary>
-        private List<PrescriptionContainer> _queryUnfilteredMedHistoryList = null;//EHR-Med2014-new
+        private List<PrescriptionContainer> _queryUnfilteredMedHistoryList = null;
         /// <summary>
         /// Holds the refill-denied entries, which are loaded only with a patient search and shown
         /// unfiltered.
         /// </summary>
-        private List<PrescriptionContainer> _queryRefilDeniedMedHistoryList = null;//EHR-Med2014-new
+        private List<PrescriptionContainer> _queryRefilDeniedMedHistoryList = null;
         private string _dctId = string.Empty;
         private string _userId = string.Empty;
         private string _fclId = string.Empty;
@@ -266,7 +266,7 @@ namespace telsaTo
             else
                 MessageBox.Show("Error loading medication progress history: GetPrescriptionHistoryCompleted");
         }
-        void BindMedicationHistoryGrid()//EHR-Med2014-new
+        void BindMedicationHistoryGrid()
         {
             try
             {
@@ -358,7 +358,7 @@ namespace telsaTo
             {
                 // The results replace the contents of the shared unfiltered list, so the Active,
                 // Inactive and All options filter pharmacy and date results too.
-                _queryUnfilteredMedHistoryList.Clear();//EHR-Med2014-new
+                _queryUnfilteredMedHistoryList.Clear();
                 _queryUnfilteredMedHistoryList.AddRange(presContainer);
                 BindMedicationHistoryGrid();
             }
@@ -380,7 +380,7 @@ namespace telsaTo
             busyIndicatorGettingHistory.IsBusy = false;
             if (presContainer != null)
             {
-                _queryUnfilteredMedHistoryList.Clear();//EHR-Med2014-new
+                _queryUnfilteredMedHistoryList.Clear();
                 // The list is refilled in place, as in the pharmacy search.
                 _queryUnfilteredMedHistoryList.AddRange(presContainer);
                 BindMedicationHistoryGrid();
@@ -398,7 +398,7 @@ namespace telsaTo
             else
                 MessageBox.Show("Error searching prescriptions: SearchPrescriptionsByPatientId");
         }
-        void RefreshCurrentMedicationHistoryList()//EHR-Med2014-new
+        void RefreshCurrentMedicationHistoryList()
         {
             if (_currentSearchedBy == SearchedBy.DATE_RANGE)
                 DoSearchByDateRange();
@@ -421,7 +421,7 @@ namespace telsaTo
         /// Saves the medication and reloads whichever detail tab is showing. The main grid is not
         /// rebound here.
         /// </summary>
-        private void UpdatePrescriptionHistory(PrescriptionContainer prescriptionToUpdate)//EHR-Med2014-new
+        private void UpdatePrescriptionHistory(PrescriptionContainer prescriptionToUpdate)
         {
             rxHelper.UpdatePrescriptedMedication(prescriptionToUpdate.Medication, _userId);
             RefreshPrescriptionHistory();
