@@ -42,7 +42,7 @@ namespace telsaTo
             SetupDataLookups();  
         }
 
-        private int iii;
+        private int _currentMedGridSelectedIndex;
         private string _patId = string.Empty;
         public string PatId
         {
@@ -811,9 +811,9 @@ namespace telsaTo
                     return false;
                 }
                
-                var ndcx = cmbNDCCode.SelectedValue as string;
+                var selectedNdc = cmbNDCCode.SelectedValue as string;
 
-                if (string.IsNullOrEmpty(ndcx))
+                if (string.IsNullOrEmpty(selectedNdc))
                 {
                     MessageBox.Show("ERROR: NDC code must be selected.", "No NDC selected", MessageBoxButton.OK);
 
@@ -822,7 +822,7 @@ namespace telsaTo
                 }
 
                 // NDC values containing "Unavailable" are rejected even though a row is selected.
-                if (ndcx.Contains("Unavailable"))
+                if (selectedNdc.Contains("Unavailable"))
                 {
                     MessageBox.Show("ERROR: NDC code must be selected. Please use the medication search bar.", "No NDC selected", MessageBoxButton.OK);
                     cmbNDCCode.Focus();
@@ -977,13 +977,12 @@ namespace telsaTo
                 // from today.
                 if (sm.DEAScheduleClass == 3 || sm.DEAScheduleClass == 4)
                 {
-                    short preNo = 0;
+                    short refillCount = 0;
                     // Reads the box directly. An empty box counts as 0, and PRN leaves it empty.
-                    if (edRefillNo.Text != "") preNo = Convert.ToInt16(edRefillNo.Text);
-                    if (preNo > 5)
+                    if (edRefillNo.Text != "") refillCount = Convert.ToInt16(edRefillNo.Text);
+                    if (refillCount > 5)
                     {
-                        string mgs = "No prescription for schedule III and IV can be authorized for more than 5 Refills";
-                        MessageBox.Show(mgs);
+                        MessageBox.Show("No prescription for schedule III and IV can be authorized for more than 5 Refills");
                         edRefillNo.Text = "";
                         edRefillNo.Focus();
                         return false;
@@ -998,8 +997,7 @@ namespace telsaTo
                     // February. A fill on or after that date is rejected.
                     if (sm.FillDate >= talriraSys.Sys.getDate().AddMonths(6))
                     {
-                        string mgs = "ERROR: No prescription for a controlled substance listed in Scheuled III or IV shall be filled more than six months after the prescription date";
-                        MessageBox.Show(mgs, "Medication fill Date Error", MessageBoxButton.OK);
+                        MessageBox.Show("ERROR: No prescription for a controlled substance listed in Scheuled III or IV shall be filled more than six months after the prescription date", "Medication fill Date Error", MessageBoxButton.OK);
                         edFillDate.Focus();
                         return false;
                     }
@@ -1134,17 +1132,17 @@ namespace telsaTo
             try
             {
                 if (_conn == null) _conn = new EntityConnectionHelper();
-                var xx = _conn._context.talriraEhr_SS_Eligibility.Where(o => o.PatId == patId).ToList();
-                if (xx != null && xx.Count > 0)
+                var eligibilityRows = _conn._context.talriraEhr_SS_Eligibility.Where(o => o.PatId == patId).ToList();
+                if (eligibilityRows != null && eligibilityRows.Count > 0)
                 {
-                    var s = xx.Where(c => c.IsSelected == true).FirstOrDefault();
-                    if (s == null) s = xx.FirstOrDefault();
+                    var s = eligibilityRows.Where(c => c.IsSelected == true).FirstOrDefault();
+                    if (s == null) s = eligibilityRows.FirstOrDefault();
 
-                    // A local client, separate from the field of the same name. Dispose does not
-                    // reach it.
-                    var _rxServClient = new WpfRxServiceClient();
-                    _rxServClient.GetAlternativeDrugsCompleted += new EventHandler<GetAlternativeDrugsCompletedEventArgs>(_rxServClient_GetAlternativeDrugsCompleted);
-                    _rxServClient.GetTherapeuticClassDrugsCompleted += new EventHandler<GetTherapeuticClassDrugsCompletedEventArgs>(_rxServClient_GetTherapeuticClassDrugsCompleted);
+                    // A local client, separate from the _rxServClient field. Dispose does not reach
+                    // it.
+                    var altDrugsClient = new WpfRxServiceClient();
+                    altDrugsClient.GetAlternativeDrugsCompleted += new EventHandler<GetAlternativeDrugsCompletedEventArgs>(_rxServClient_GetAlternativeDrugsCompleted);
+                    altDrugsClient.GetTherapeuticClassDrugsCompleted += new EventHandler<GetTherapeuticClassDrugsCompletedEventArgs>(_rxServClient_GetTherapeuticClassDrugsCompleted);
 
                     // Without an AlternativesId, therapeutic alternatives are requested instead of
                     // payer ones.
@@ -1162,7 +1160,7 @@ namespace telsaTo
                         {
                             gridFormularyAltMeds.Visibility = Visibility.Collapsed;
                             busyGettingTheraDrugs.IsBusy = true;
-                            _rxServClient.GetTherapeuticClassDrugsAsync(patId, drugContainer.FBMedId, _dctId, _userId, _companyId);
+                            altDrugsClient.GetTherapeuticClassDrugsAsync(patId, drugContainer.FBMedId, _dctId, _userId, _companyId);
                             gridTheraMeds.Visibility = Visibility.Visible;
                         }
                         return;
@@ -1170,7 +1168,7 @@ namespace telsaTo
                     
                     gridTheraMeds.Visibility = Visibility.Collapsed;
                     busyGettingAltDrugs.IsBusy = true;
-                    _rxServClient.GetAlternativeDrugsAsync(patId, drugContainer.FBMedId, _dctId, _userId, _companyId);
+                    altDrugsClient.GetAlternativeDrugsAsync(patId, drugContainer.FBMedId, _dctId, _userId, _companyId);
                     gridFormularyAltMeds.Visibility = Visibility.Visible;
                 }
             }
@@ -1518,10 +1516,7 @@ namespace telsaTo
 
         void _rxServClient_SearchMedicationNamesForPediatricCompleted(object sender, SearchMedicationNamesForPediatricCompletedEventArgs e)
         {
-            Exception error = e.Error;
-            ObservableCollection<DrugContainerPediatric> result = e.Result;
-
-            SearchMedNamesCompleted(error, result);
+            SearchMedNamesCompleted(e.Error, e.Result);
         }
 
         /// <summary>
@@ -1568,13 +1563,13 @@ namespace telsaTo
             _rxServClient.SearchMedicationNamesAsync(searchText, true, true, _formularyEnabled, PatId, _dctId, _userId, _companyId);
         }
 
-        private int CalculateAgeInDays(talriraPat _patInfo)
+        private int CalculateAgeInDays(talriraPat patInfo)
         {
-            if (_patInfo != null && _patInfo.Birthdate != null)
+            if (patInfo != null && patInfo.Birthdate != null)
             {
                 // Rounded to whole days, so 365.6 days gives 366. The result is -1 when there is
                 // no patient or birthdate.
-                return Convert.ToInt32((talriraSys.Sys.getDateTime() - _patInfo.Birthdate.Value).TotalDays);
+                return Convert.ToInt32((talriraSys.Sys.getDateTime() - patInfo.Birthdate.Value).TotalDays);
             }
             else
                 return -1;
@@ -1671,7 +1666,7 @@ namespace telsaTo
         /// </summary>
         private void gridMedSearchResult_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            iii = gridMedSearchResult.SelectedIndex;
+            _currentMedGridSelectedIndex = gridMedSearchResult.SelectedIndex;
             panelAlert.Visibility = Visibility.Collapsed;
             popupAllergyInteractionAlert.IsOpen = false;
             popupDrugInteractionAlert.IsOpen = false;
@@ -1719,7 +1714,7 @@ namespace telsaTo
                                 rowDetailsTabControl.Visibility = Visibility.Visible;
                                 lbDisease.ItemsSource = selMed.DiseaseCodes;
                                 lbTheraClasses.ItemsSource = selMed.TherapeuticClasses;
-                                iii = gridMedSearchResult.SelectedIndex;
+                                _currentMedGridSelectedIndex = gridMedSearchResult.SelectedIndex;
                             }
                         }
                     }
@@ -1732,7 +1727,7 @@ namespace telsaTo
                         _rxServClient.GetRxNormFromNDCAsync(cmbNDCCode.SelectedValue as string);
                     }
 
-                    iii = gridMedSearchResult.SelectedIndex;
+                    _currentMedGridSelectedIndex = gridMedSearchResult.SelectedIndex;
                 }
             }
         }
@@ -2097,11 +2092,11 @@ namespace telsaTo
                 // After suppression, the interactions are fetched again so the list reflects it.
                 if (MessageBox.Show("Suppressing this alert until this medication is stop or the suppression is removed. Are you sure?", "Confirmation", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
                 {
-                    DrugToDrugMonoGraphText a = (sender as Button).Tag as DrugToDrugMonoGraphText;
+                    DrugToDrugMonoGraphText interaction = (sender as Button).Tag as DrugToDrugMonoGraphText;
 
                     try
                     {
-                        rxHelper.SuppressDrugToDrugAlert(a, _userId);
+                        rxHelper.SuppressDrugToDrugAlert(interaction, _userId);
                         
                         MessageBox.Show("The selected interactive drug warning has been suppressed.");
 
@@ -2221,35 +2216,33 @@ namespace telsaTo
         /// </summary>
         private void edQty_LostFocus(object sender, RoutedEventArgs e)
         {
-            bool test = true;
-            string nom = "";
-            string pre = "";
-            string lin = "";
-            string des = "";
-            string pnt = "";
+            bool fractionAllZeros = true;
+            string normalizedQty = "";
+            string wholeDigits = "";
+            string fractionDigits = "";
+            string wholePartRaw = "";
+            string fractionPartRaw = "";
            
-            if(edQty.Text.Contains(".") == false) des = edQty.Text;
+            if(edQty.Text.Contains(".") == false) wholePartRaw = edQty.Text;
             else
             {
                 var dat = edQty.Text.Split('.');
-                des = dat[0];
-                pnt = dat[1];
+                wholePartRaw = dat[0];
+                fractionPartRaw = dat[1];
             }
-            // Because des never contains a dot, only digits survive this loop.
-            string a = des;
-            foreach(char k in a) if( (k >= '0' && k <= '9') || k == '.') pre += k.ToString();
+            // Because wholePartRaw never contains a dot, only digits survive this loop.
+            foreach(char k in wholePartRaw) if( (k >= '0' && k <= '9') || k == '.') wholeDigits += k.ToString();
 
-            string b = pnt;
-            foreach (char k in b) if (k >= '0' && k <= '9' && lin.Length < 3) lin += k.ToString();           
-            if(pre == "") pre = "0";
-            foreach(char k in lin) if( k != '0') test = false;
-            if(test) lin = "";
-            if (lin == "") nom = pre;
-            else  nom = pre + "." + lin;
+            foreach (char k in fractionPartRaw) if (k >= '0' && k <= '9' && fractionDigits.Length < 3) fractionDigits += k.ToString();           
+            if(wholeDigits == "") wholeDigits = "0";
+            foreach(char k in fractionDigits) if( k != '0') fractionAllZeros = false;
+            if(fractionAllZeros) fractionDigits = "";
+            if (fractionDigits == "") normalizedQty = wholeDigits;
+            else  normalizedQty = wholeDigits + "." + fractionDigits;
 
-            if (edQty.Text != nom)
+            if (edQty.Text != normalizedQty)
             {
-                edQty.Text = nom;
+                edQty.Text = normalizedQty;
                 MessageBox.Show("Quantity was corrected");
             }
         }
