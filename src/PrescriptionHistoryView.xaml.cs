@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -26,10 +25,10 @@ namespace telsaTo
         public delegate void PrescriptionViewEventHandler(object sender, PrescriptionViewSelectedRequestArgs e);
         public event PrescriptionViewEventHandler RespondToRequest;
         private string _patId = string.Empty;
-        private DateTime? _dateOfVisit = null; //EHR-MU2014-new
+        private DateTime? _dateOfVisit = null;
         private EntityConnectionHelper _conn;
-        private LocalRxHelper rxHelper = new LocalRxHelper();//EHR-MU2014-new
-        private LocalCqmHelper cqmHelper = new LocalCqmHelper();//EHR-MU2014-new
+        private LocalRxHelper rxHelper = new LocalRxHelper();
+        private LocalCqmHelper cqmHelper = new LocalCqmHelper();
         private WpfRxServiceClient _rxService = null;
         private bool _isAddingNewHistory = false;
         private string _defaultPatId = string.Empty;
@@ -132,18 +131,16 @@ namespace telsaTo
         {
             if (result != null)
             {
-                string hostResult = result;
                 // new Uri throws UriFormatException for a relative or malformed string. The result
                 // is opened with the shell's default handler.
-                Process.Start(new ProcessStartInfo(new Uri(hostResult).AbsoluteUri, "_blank"));
+                Process.Start(new ProcessStartInfo(new Uri(result).AbsoluteUri, "_blank"));
             }
         }
         void _rxService_GeneratePrescriptionPrintCompleted(string result)
         {
             if (result != null)
             {
-                string hostResult = result;
-                Process.Start(new ProcessStartInfo(new Uri(hostResult).AbsoluteUri, "_blank"));
+                Process.Start(new ProcessStartInfo(new Uri(result).AbsoluteUri, "_blank"));
             }
         }
         void _rxService_SaveHistoryPrescriptionCompleted(PrescriptionContainer presContainer)
@@ -158,7 +155,6 @@ namespace telsaTo
             // the grid shows it without a new search.
             if (_isAddingNewHistory)
             {
-                //EHR-2014
                 if (_isAddingNewHistory && this._dateOfVisit.HasValue)
                 {
                     // The visit's Transition of Care numerator is set only for a new entry with a
@@ -178,7 +174,7 @@ namespace telsaTo
                 }
             }
         }
-        public void LoadPrescriptionHistoryForPatient(string patId)//EHR-2014
+        public void LoadPrescriptionHistoryForPatient(string patId)
         {
             try
             {
@@ -254,7 +250,7 @@ namespace telsaTo
         {
             this.busyIndicatorGettingRelatedPharmacyRequests.IsBusy = false;
             if (pharReqMin != null)
-                this.gridPrescriptionRequests.ItemsSource = (IEnumerable)pharReqMin;
+                this.gridPrescriptionRequests.ItemsSource = pharReqMin;
             else
                 MessageBox.Show("Error loading prescription's pharmacy requests: GetPharmacyRequestsByPrescriptionCompleted");
         }
@@ -262,7 +258,7 @@ namespace telsaTo
         {
             busyIndicatorGettingProgressHistory.IsBusy = false;
             if (medHistory != null)
-                this.gridPrescriptionHistory.ItemsSource = (IEnumerable)medHistory;
+                this.gridPrescriptionHistory.ItemsSource = medHistory;
             else
                 MessageBox.Show("Error loading medication progress history: GetPrescriptionHistoryCompleted");
         }
@@ -277,7 +273,7 @@ namespace telsaTo
                     {
                         // The refill-denied view ignores stop dates.
                         collView = new ListCollectionView(_queryRefilDeniedMedHistoryList);
-                        this.gridPrescriptions.ItemsSource = (IEnumerable)collView;
+                        this.gridPrescriptions.ItemsSource = collView;
                         this.pagerPrescriptions.Content = collView;
                         int count = collView.Count;
                         if (count == 0)
@@ -326,7 +322,7 @@ namespace telsaTo
                         {
                             collView = new ListCollectionView(_queryUnfilteredMedHistoryList);
                         }
-                        this.gridPrescriptions.ItemsSource = (IEnumerable)collView;
+                        this.gridPrescriptions.ItemsSource = collView;
                         this.pagerPrescriptions.Content = collView;
                         int count = collView.Count;
                         if (count == 0) txtStatusMessage.Text = "Previous medication not found.";
@@ -370,7 +366,7 @@ namespace telsaTo
             busyIndicatorGettingOtherMedTransactions.IsBusy = false;
             if (presContainer != null)
             {
-                this.gridOtherMedTransactions.ItemsSource = (IEnumerable)presContainer;
+                this.gridOtherMedTransactions.ItemsSource = presContainer;
             }
             else
                 MessageBox.Show("Error searching other medication transactions: SearchNonPrescriptionTransactionsByPatientIdCompleted");
@@ -410,10 +406,10 @@ namespace telsaTo
         private void SetupDefaultSearchDateRanges()
         {
             DateTime today = Sys.getDate();
-            // toDate holds the start of the range, seven days back. Example: when today is day 10,
-            // the range runs from day 3 to day 10.
-            DateTime toDate = today.AddDays(-7);
-            edPrescriptionFromDate.SelectedDate = toDate;
+            // The range starts seven days back. Example: when today is day 10, the range runs from
+            // day 3 to day 10.
+            DateTime fromDate = today.AddDays(-7);
+            edPrescriptionFromDate.SelectedDate = fromDate;
             edPrescriptionToDate.SelectedDate = today;
 
         }
@@ -904,10 +900,9 @@ namespace telsaTo
         {
             if (e.Error == null)
             {
-                string hostResult = e.Result;
                 // Only a call that succeeded opens the result. A failed call is ignored without a
                 // message.
-                Process.Start(new ProcessStartInfo(new Uri(hostResult).AbsoluteUri, "_blank"));
+                Process.Start(new ProcessStartInfo(new Uri(e.Result).AbsoluteUri, "_blank"));
                 return;
             }
         }
@@ -915,8 +910,7 @@ namespace telsaTo
         {
             if (e.Error == null)
             {
-                string hostResult = e.Result;
-                Process.Start(new ProcessStartInfo(new Uri(hostResult).AbsoluteUri, "_blank"));
+                Process.Start(new ProcessStartInfo(new Uri(e.Result).AbsoluteUri, "_blank"));
             }
         }
 
@@ -936,7 +930,6 @@ namespace telsaTo
                             // unchanged.
                             if (DeleteManuallyEnteredMedication(prescriptionContainer.Medication.RecNo))
                             {
-                                //EHR-2014
                                 if (this._dateOfVisit.HasValue) this.rxHelper.UpdateEhrPnTransitionOfCare_Num(this._dateOfVisit.Value, true);
                                 this.RefreshCurrentMedicationHistoryList();
                                 MessageBox.Show("Selected Medication Deleted", "Deleted", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -972,7 +965,6 @@ namespace telsaTo
                         {
                                 if (MessageBox.Show("Are you sure you want to set a stop date for this medication?", "Set stop date?.", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                                 {
-                                    //EHR-2014
                                     if (this._dateOfVisit.HasValue) this.rxHelper.UpdateEhrPnTransitionOfCare_Num(this._dateOfVisit.Value, true);
                                     // The stop date is the visit date, or DateTime.Today with no
                                     // time part. Once the current time is past midnight that date
@@ -999,7 +991,6 @@ namespace telsaTo
                 // Without a visit date the checkbox changes nothing stored.
                 if (this._dateOfVisit.HasValue)
                 {
-                    //EHR-2014 EHRi-43
                     if (this.rxHelper.UpdateEhrPnTransitionOfCare_Denom(this._dateOfVisit.Value, true)) 
                         MessageBox.Show("Set denominator for Transition of Care as true.", "Done.", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
@@ -1015,7 +1006,6 @@ namespace telsaTo
             {
                 if (this._dateOfVisit.HasValue)
                 {
-                    //EHR-2014 EHRi-43
                     if (this.rxHelper.UpdateEhrPnTransitionOfCare_Denom(this._dateOfVisit.Value, false)) 
                         MessageBox.Show("Set denominator for Transition of Care as false.", "Done.", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
@@ -1025,7 +1015,6 @@ namespace telsaTo
                 MessageBox.Show("Error in setting denominator for Transition of Care. Details: " + exc.Message, "Error.", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
-        //EHR-2014 EHRi-45
         private void SubmitCqm0419(bool isSet, bool isSetWithException)
         {
             try
@@ -1099,7 +1088,7 @@ namespace telsaTo
         /// Meant for the host to call on closing. It prompts only when a visit date is set and "Not
         /// documented" is still selected. Yes submits the same record as the "documented" option.
         /// </summary>
-        public void WindowClosingCurrentMedDocSubmit() //EHR-2014
+        public void WindowClosingCurrentMedDocSubmit()
         {
             if (DateOfVisit.HasValue && this.radioCurrentMedDocCancel.IsChecked == true)
             {
