@@ -448,7 +448,7 @@ namespace telsaTo
                         // is selected and no automatic action runs.
                         for (int i = 0; (i < pharReqContainer.Length) && (!automaticSelectRequestFound); i++)
                         {
-                            MedicationLibrary.PharmacyRequestContainer container = (MedicationLibrary.PharmacyRequestContainer)pharReqContainer[i];
+                            MedicationLibrary.PharmacyRequestContainer container = pharReqContainer[i];
                             if (container.RequestMedication.MedRecNo == _automaticSelectRequestRecNo)
                             {
                                 gridPharmacyRequests.SelectedItem = container;

@@ -417,7 +417,7 @@ namespace telsaTo
             busyIndicatorGettingPharmacyRequests.IsBusy = false;
             if (result != null)
             {
-                String serverFileName = (String)result;
+                String serverFileName = result;
                     Uri uri = new Uri(serverFileName);
                     Process.Start(new ProcessStartInfo(uri.AbsoluteUri, "_blank"));
                     if (_isMarkRequestAsProcessed && _lastActionRequestContainer != null)
