@@ -339,9 +339,9 @@ namespace telsaTo
         /// Joins Addr, Addr2, City, State and Zip into Addr as "Addr Addr2, City, State Zip". The
         /// change stays in memory, because the context is dropped without saving.
         /// </summary>
-        private void LoadPatientInfo(string _patId)
+        private void LoadPatientInfo(string patId)
         {
-            talriraPat patInstance = GetPatientData(_patId);
+            talriraPat patInstance = GetPatientData(patId);
 
             string patAddress = patInstance.Addr;
 
@@ -896,8 +896,7 @@ namespace telsaTo
         {
             try
             {
-                RXServiceReference.talriraPharmacy pharm = e.Result;
-                _sendToPharmacy = new EntityConverter().LibPharmacyToModelPharmacy(pharm);
+                _sendToPharmacy = new EntityConverter().LibPharmacyToModelPharmacy(e.Result);
             }
             catch { return; }
         }
@@ -1042,8 +1041,7 @@ namespace telsaTo
         {
             if (result != null)
             {
-                string fileUrl = result;
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(fileUrl));
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(result));
             }
             else
                 MessageBox.Show("ERROR: GeneratePrescriptionPrint");
@@ -1656,8 +1654,7 @@ namespace telsaTo
             {
                 Guid recNo=Guid.NewGuid();
                 _conn = new EntityConnectionHelper();
-                talriraEhr_Medication addedMed = new talriraEhr_Medication();
-                addedMed = new EntityConverter().LocalMedicationtoTempMedication(med);              
+                talriraEhr_Medication addedMed = new EntityConverter().LocalMedicationtoTempMedication(med);              
                 addedMed.RecNo = recNo;
                 addedMed.History = null;
                 addedMed.IsDeleted = null;
@@ -2086,7 +2083,7 @@ namespace telsaTo
         /// </summary>
         private void Send(talriraPharmacy selectedPharmacy, talriraEhr_SS_Eligibility selectedCoorBenefit)
         {
-            bool isChangedPass=false;
+            bool passwordRequired=false;
             bool AllowToSign = true;
 
             if (selectedPharmacy == null) throw new Exception("Please select a pharmacy to send this prescription to.");
@@ -2099,7 +2096,7 @@ namespace telsaTo
                     medications.Add(med.RecNo);
                     if ((med.DEAScheduleClass ?? 0) >= 2)
                     {
-                        isChangedPass = true;
+                        passwordRequired = true;
                         if (med.DEANo != talriraDcDct.Dct.DEA(_dctId))   // a different provider may not sign this prescription
                         {
                             MessageBox.Show("This rx was Prescribed by provider " + med.DctId + ". A different provider(" + _dctId + ") can not sign it");
@@ -2110,7 +2107,7 @@ namespace telsaTo
             }
 
 
-            if (AllowToSign && isChangedPass)
+            if (AllowToSign && passwordRequired)
             {
                 // The password is asked only when every controlled row passed the DEA match above.
                 DoctorPassword passwordform = new DoctorPassword(medications);
@@ -2466,10 +2463,9 @@ namespace telsaTo
                             }
                             if (!string.IsNullOrEmpty(med.NoRefills))
                             {
-                                string noRefills = med.NoRefills;
                                 long num = 0;
 
-                                bool isNumeric = long.TryParse(noRefills, out num);
+                                bool isNumeric = long.TryParse(med.NoRefills, out num);
                                 if (isNumeric)
                                 {
                                     int ssAllowRefills = serviceLevel & 2;
@@ -2743,8 +2739,8 @@ namespace telsaTo
         {
             try
             {
-                RXEligibilityRequest prescriptionStatusHistory = new RXEligibilityRequest(_patId, _dctId, _userId);
-                prescriptionStatusHistory.ShowDialog();
+                RXEligibilityRequest eligibilityRequestWindow = new RXEligibilityRequest(_patId, _dctId, _userId);
+                eligibilityRequestWindow.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -2999,7 +2995,7 @@ namespace telsaTo
         }
         #endregion
 
-        #region Replaced from Microsoft.Windows.Controls to System.Window.Controls
+        #region Replaced from Microsoft.Windows.Controls to System.Windows.Controls
         private void gridMedication_RowDetailsVisibilityChanged(object sender, Microsoft.Windows.Controls.DataGridRowDetailsEventArgs e)
         {
 
@@ -3010,8 +3006,7 @@ namespace telsaTo
             {
                 if (e.Error == null)
                 {
-                    string fileUrl = e.Result;
-                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(new Uri(fileUrl).AbsoluteUri, "_blank"));    
+                    System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(new Uri(e.Result).AbsoluteUri, "_blank"));    
                 }
             }
             catch (Exception ex)
