@@ -103,10 +103,8 @@ namespace telsaTo
         {
             if (result != null)
             {
-                var resultValue = result;
-
                 System.Diagnostics.Process.Start(new
-                System.Diagnostics.ProcessStartInfo(new Uri(resultValue).AbsoluteUri, "_blank"));
+                System.Diagnostics.ProcessStartInfo(new Uri(result).AbsoluteUri, "_blank"));
                 
             }
         }
@@ -118,10 +116,7 @@ namespace telsaTo
         /// </summary>
         void _rxService_IsNewPrescriptionNeededCompleted(bool resultValue)
         {
-            bool retValue = true;
-            retValue = ValidateRefillNonZero();
-
-            if (retValue)
+            if (ValidateRefillNonZero())
             {
                 DoApproveRequest(_approveAndPrintOnly);
             }
@@ -648,10 +643,8 @@ namespace telsaTo
         {
             if (e.Error == null)
             {
-                var resultValue = e.Result;
-                                
                 System.Diagnostics.Process.Start(new
-                System.Diagnostics.ProcessStartInfo(new Uri(resultValue).AbsoluteUri, "_blank"));
+                System.Diagnostics.ProcessStartInfo(new Uri(e.Result).AbsoluteUri, "_blank"));
             }
             
         }

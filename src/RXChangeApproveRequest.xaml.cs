@@ -106,9 +106,8 @@ namespace telsaTo
     {
       if (result != null)
       {
-        string prescriptioPagesUrl = result;
         // "_blank" is passed as the process argument; the URL itself is what gets opened.
-        Process.Start(new ProcessStartInfo(new Uri(prescriptioPagesUrl).AbsoluteUri, "_blank"));
+        Process.Start(new ProcessStartInfo(new Uri(result).AbsoluteUri, "_blank"));
       }
     }
 
@@ -119,8 +118,7 @@ namespace telsaTo
     {
         if (e.Error == null)
         {
-            string prescriptioPagesUrl = e.Result;
-            Process.Start(new ProcessStartInfo(new Uri(prescriptioPagesUrl).AbsoluteUri, "_blank"));
+            Process.Start(new ProcessStartInfo(new Uri(e.Result).AbsoluteUri, "_blank"));
         }
     }
 
@@ -159,7 +157,7 @@ namespace telsaTo
             if (_currentPharmacyRequestContainer != null)
               if (_currentPharmacyRequestContainer.RequestMedication != null)
                 if (_currentPharmacyRequestContainer.RequestMedication.MedRecNo != null)
-                  rxHelper.UpdateEhrOrdersRxChangeProcessed((Guid)_currentPharmacyRequestContainer.RequestMedication.MedRecNo);
+                  rxHelper.UpdateEhrOrdersRxChangeProcessed(_currentPharmacyRequestContainer.RequestMedication.MedRecNo);
             
           }
         }
@@ -223,9 +221,9 @@ namespace telsaTo
           else
           {
           _lastApproveSuccess = false;
-          bool lastTransaction = false;
+          bool isNewPrescriptionNeeded = false;
 
-          _rxService_IsNewPrescriptionNeededCompleted(lastTransaction);
+          _rxService_IsNewPrescriptionNeededCompleted(isNewPrescriptionNeeded);
 
           }
         }
@@ -295,10 +293,10 @@ namespace telsaTo
       }
 
 
-      // When the refill box is empty, TryParse is skipped and argQty stays -1, so the non-negative
+      // When the refill box is empty, TryParse is skipped and refillNumber stays -1, so the non-negative
       // check below rejects it. A value too large for a short fails TryParse.
-      short argQty = -1;
-      if (!string.IsNullOrEmpty(edRefillNoChange.Text) && !short.TryParse(edRefillNoChange.Text, out argQty))
+      short refillNumber = -1;
+      if (!string.IsNullOrEmpty(edRefillNoChange.Text) && !short.TryParse(edRefillNoChange.Text, out refillNumber))
       {
         MessageBox.Show("ERROR: Please provide number of refill allowance value in integer format.", "Medication Refill Value Error", MessageBoxButton.OK);
         edRefillNoChange.Focus();
@@ -306,7 +304,7 @@ namespace telsaTo
       }
       else
       {
-        if (argQty < 0)
+        if (refillNumber < 0)
         {
           MessageBox.Show("ERROR: Please provide number of refill allowance value greater than equal 0.", "Medication Refill Value Error", MessageBoxButton.OK);
           edRefillNoChange.Focus();
@@ -475,7 +473,7 @@ namespace telsaTo
           if (_currentPharmacyRequestContainer != null)
             if (_currentPharmacyRequestContainer.RequestMedication != null)
               if (_currentPharmacyRequestContainer.RequestMedication.MedRecNo != null)
-                rxHelper.UpdateEhrOrdersRxChangeProcessed((Guid)_currentPharmacyRequestContainer.RequestMedication.MedRecNo);
+                rxHelper.UpdateEhrOrdersRxChangeProcessed(_currentPharmacyRequestContainer.RequestMedication.MedRecNo);
         }
         else
         {
@@ -606,10 +604,10 @@ namespace telsaTo
         if (cboxNoSubs.IsChecked.HasValue)
           med.DoNotSubstitute = cboxNoSubs.IsChecked.Value;
           
-        string armNumber = txtPriorAuthorizationNumber.Text;
-        if (!string.IsNullOrEmpty(armNumber))
+        string priorAuthorizationNumber = txtPriorAuthorizationNumber.Text;
+        if (!string.IsNullOrEmpty(priorAuthorizationNumber))
         {
-          med.PriorAuthorizationNumber = armNumber;
+          med.PriorAuthorizationNumber = priorAuthorizationNumber;
         }
 
         _conn._context.SaveChanges();
@@ -633,16 +631,16 @@ namespace telsaTo
     }
 
     /// <summary>
-    /// A failed TryParse sets argQty to 0, so non-numeric text passes this check; only negative
+    /// A failed TryParse sets refillNumber to 0, so non-numeric text passes this check; only negative
     /// numbers fail.
     /// </summary>
     private bool ValidateRefillNonZero()
     {
       bool validated = true;
-      short argQty = -1;
-      short.TryParse(edRefillNoChange.Text, out argQty);
+      short refillNumber = -1;
+      short.TryParse(edRefillNoChange.Text, out refillNumber);
       
-      if (argQty < 0)
+      if (refillNumber < 0)
       {
         MessageBox.Show("ERROR: The number of refill has to be greater than eqaul zero.", "Medication Refilll Quantity Error", MessageBoxButton.OK);
         edRefillNoChange.Focus();
