@@ -515,11 +515,7 @@ namespace telsaTo
             double result;
             // TryParse does not throw on null or malformed input, so this check cannot fail the
             // conversion itself.
-            bool res = Double.TryParse(checkNum, out result);
-            if (res)
-                return true;
-            else
-                return false;
+            return Double.TryParse(checkNum, out result);
         }
 
         /// <summary>
