@@ -48,13 +48,12 @@ namespace telsaTo
       try
       {
         // The query is returned without running; it runs when the caller enumerates it.
-        var meds = _conn._context.talriraEhr_Medication.Where(c => c.PatId == patId
+        result = _conn._context.talriraEhr_Medication.Where(c => c.PatId == patId
                                                             && c.DctId == dctId
                                                             && (c.PersciptionDate.Value == prescriptionDate)
                                                             && (c.IsPharmacyRequest == null || c.IsPharmacyRequest.Value == false)
                                                             && (c.History == null || c.History.Value == false)
                                                             && (c.IsDeleted == null || c.IsDeleted.Value == false));
-        result = meds;
       }
       catch (Exception ex)
       {
@@ -103,8 +102,8 @@ namespace telsaTo
 
       try
       {
-        #region string unit_sql
-        string unit_sql = @"
+        #region string sql
+        string sql = @"
   Insert into talriraEhr_AuditLog([DctId], [UserId], [PatId], [PatName], [Date], [LogType], [Action], [Desc], [Outcome], isSecurityIncident) 
   select                      @DctId,  @UserId,  @PatId,  @PatName,  @Date,  @LogType,  @Action,  @Desc,  @Outcome, @isSecurityIncident
 ";
@@ -112,22 +111,22 @@ namespace telsaTo
 
         conn = new System.Data.SqlClient.SqlConnection(talriraCm_ConnStr.ConnStr.ConnectionString);
 
-        System.Data.SqlClient.SqlCommand unit_cmd = new System.Data.SqlClient.SqlCommand(unit_sql, conn);
-        unit_cmd.Parameters.Add("@DctId", SqlDbType.VarChar, 11).Value = dctId;
+        System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(sql, conn);
+        command.Parameters.Add("@DctId", SqlDbType.VarChar, 11).Value = dctId;
         // The entry is stamped with the application's clock and the signed-in user, not values
         // from the caller.
-        unit_cmd.Parameters.Add("@Date", SqlDbType.DateTime).Value = Sys.getDateTime();
-        unit_cmd.Parameters.Add("@PatId", SqlDbType.VarChar, 25).Value = patId;
-        unit_cmd.Parameters.Add("@PatName", SqlDbType.VarChar, 25).Value = patName;
+        command.Parameters.Add("@Date", SqlDbType.DateTime).Value = Sys.getDateTime();
+        command.Parameters.Add("@PatId", SqlDbType.VarChar, 25).Value = patId;
+        command.Parameters.Add("@PatName", SqlDbType.VarChar, 25).Value = patName;
         // The log type is always "ControlledSubstance", whatever logType the caller passes.
-        unit_cmd.Parameters.Add("@LogType", SqlDbType.VarChar, 25).Value = "ControlledSubstance";
-        unit_cmd.Parameters.Add("@Action", SqlDbType.VarChar, 25).Value = action;
-        unit_cmd.Parameters.Add("@Desc", SqlDbType.VarChar).Value = desc;
-        unit_cmd.Parameters.Add("@Outcome", SqlDbType.VarChar, 25).Value = outcome;
-        unit_cmd.Parameters.Add("@UserId", SqlDbType.VarChar, 25).Value = User.Id;
-        unit_cmd.Parameters.Add("@isSecurityIncident", SqlDbType.Bit).Value = isSecurityIncident;
+        command.Parameters.Add("@LogType", SqlDbType.VarChar, 25).Value = "ControlledSubstance";
+        command.Parameters.Add("@Action", SqlDbType.VarChar, 25).Value = action;
+        command.Parameters.Add("@Desc", SqlDbType.VarChar).Value = desc;
+        command.Parameters.Add("@Outcome", SqlDbType.VarChar, 25).Value = outcome;
+        command.Parameters.Add("@UserId", SqlDbType.VarChar, 25).Value = User.Id;
+        command.Parameters.Add("@isSecurityIncident", SqlDbType.Bit).Value = isSecurityIncident;
         conn.Open();
-        unit_cmd.ExecuteNonQuery();
+        command.ExecuteNonQuery();
         conn.Close();
       }
       catch (Exception ex)
@@ -143,7 +142,6 @@ namespace telsaTo
     /// </summary>
     public talriraEhr_SS_Eligibility SendPrescription(Guid[] medRecNoList, string dctId, talriraPharmacy pharmacy, string coorBenefit_PBMSenderId, string coorBenefit_PBMPatUniqueId)
     {
-      string unit_audit_log_msg = String.Empty;
       Guid auditLogRecNo = Guid.Empty;
       EntityConnectionHelper conn = null;
 
@@ -197,27 +195,27 @@ namespace telsaTo
               phName = pharmacy.StoreName;
               //save medication to dctmedication table
 
-              var unit_dctMed_result = (from c in conn._context.talriraEhr_DctMed
+              var dctMed = (from c in conn._context.talriraEhr_DctMed
                                         where c.DctId == dctId
                                            && c.MedName.ToUpper() == med.MdName.ToUpper()
                                         select c).FirstOrDefault();
 
-              if (unit_dctMed_result == null)
+              if (dctMed == null)
               {
-                unit_dctMed_result = talriraEhr_DctMed.CreatexrxEhr_DctMed(dctId, med.MdName);
+                dctMed = talriraEhr_DctMed.CreatexrxEhr_DctMed(dctId, med.MdName);
                 // A new row's UsedCount is raised by one only when it already has a value; a null
                 // count stays null.
-                unit_dctMed_result.UsedCount = unit_dctMed_result.UsedCount.HasValue ? (short)(unit_dctMed_result.UsedCount.Value + 1) : (short?)null;
-                conn._context.talriraEhr_DctMed.AddObject(unit_dctMed_result);
+                dctMed.UsedCount = dctMed.UsedCount.HasValue ? (short)(dctMed.UsedCount.Value + 1) : (short?)null;
+                conn._context.talriraEhr_DctMed.AddObject(dctMed);
               }
               // These fields are copied on every send, so the doctor's list always holds the
               // details of the most recent prescription of that medication name.
-              unit_dctMed_result.DataBankMedId = med.DataBankMedId;
-              unit_dctMed_result.Directions = med.Directions;
-              unit_dctMed_result.LastUpdated = Sys.getDateTime();
-              unit_dctMed_result.NDC = med.NDC;
-              unit_dctMed_result.QtyQualifier = med.QtyQualifier;
-              unit_dctMed_result.DEAScheduleClass = med.DEAScheduleClass;
+              dctMed.DataBankMedId = med.DataBankMedId;
+              dctMed.Directions = med.Directions;
+              dctMed.LastUpdated = Sys.getDateTime();
+              dctMed.NDC = med.NDC;
+              dctMed.QtyQualifier = med.QtyQualifier;
+              dctMed.DEAScheduleClass = med.DEAScheduleClass;
               // Saved per medication, so rows written before a later failure stay saved; the empty
               // catch below skips the failing medication and moves on to the next.
               conn._context.SaveChanges();
