@@ -194,7 +194,7 @@ namespace telsaTo.MedicationLibrary
             {
                 // A record counts if it is not a pharmacy request, or if it is a refill request.
                 // IsRXChangeResponsed must be false or null.
-                PharmacyRequestMinimum[] test = _conn._context.talriraEhr_Medication
+                PharmacyRequestMinimum[] prescriptions = _conn._context.talriraEhr_Medication
                     .Where(med => (med.IsPharmacyRequest.HasValue == false || med.IsPharmacyRequest.Value == false || (med.IsPharmacyRequest == true && med.PharmacyRequestType == "Refill")) && (med.IsRXChangeRequested == true && (med.IsRXChangeResponsed == false || !med.IsRXChangeResponsed.HasValue)) && (string.IsNullOrEmpty(dctId) || med.DctId == dctId))
                     .Select(med => new PharmacyRequestMinimum()
                     {
@@ -216,10 +216,10 @@ namespace telsaTo.MedicationLibrary
                 // null or empty patId returns every patient's rows.
                 if (!string.IsNullOrEmpty(patId))
                 {
-                    test = test.Where(p => p.PatId == patId).ToArray();
+                    prescriptions = prescriptions.Where(p => p.PatId == patId).ToArray();
                 }
 
-                return test;
+                return prescriptions;
             }
             catch
             {
@@ -239,8 +239,7 @@ namespace telsaTo.MedicationLibrary
             try
             {
                 // A null IsProcessed counts as not yet processed.
-                talriraRxCOO_FromPharmacy[] coos = _conn._context.talriraRxCOO_FromPharmacy.Where(m => m.ParentMedRecNo == parentRefMedRecNo && (!m.IsProcessed.HasValue || !m.IsProcessed.Value)).ToArray();
-                return coos;
+                return _conn._context.talriraRxCOO_FromPharmacy.Where(m => m.ParentMedRecNo == parentRefMedRecNo && (!m.IsProcessed.HasValue || !m.IsProcessed.Value)).ToArray();
             }
             catch
             {
@@ -413,14 +412,14 @@ namespace telsaTo.MedicationLibrary
 
                 // The query has already run into a list. The loop below and the returned sequence
                 // share the same containers.
-                foreach (PrescriptionContainer seg in prescriptions)
+                foreach (PrescriptionContainer prescription in prescriptions)
                 {
-                    seg.Patient = patient;
+                    prescription.Patient = patient;
                     // Raw request data, the doctor's signature and the patient's photo are cleared
                     // on the loaded entities before they are returned.
-                    seg.Medication.PharmacyRequestRawData = string.Empty;
-                    if (seg.Doctor != null) seg.Doctor.Signature = null;
-                    if (seg.Patient != null) seg.Patient.Photo = null;
+                    prescription.Medication.PharmacyRequestRawData = string.Empty;
+                    if (prescription.Doctor != null) prescription.Doctor.Signature = null;
+                    if (prescription.Patient != null) prescription.Patient.Photo = null;
                 }
 
                 return prescriptions;
@@ -665,7 +664,7 @@ namespace telsaTo.MedicationLibrary
 
             try
             {
-                MedicationProgressHistory[] history = _conn._context.talriraEhr_Medication_SS_History
+                return _conn._context.talriraEhr_Medication_SS_History
                     .Where(medHist => medHist.MedicationRecNo == medRecNo)
                     .Select(medHist => new MedicationProgressHistory()
                     {
@@ -676,7 +675,6 @@ namespace telsaTo.MedicationLibrary
                         ResultMessage = medHist.ErrorMessage,
                         TransactionDateTime = medHist.SentDateTime.Value
                     }).OrderByDescending(c => c.TransactionDateTime).ToArray();
-                return history;
 
             }
             catch
@@ -691,7 +689,7 @@ namespace telsaTo.MedicationLibrary
 
         /// <summary>
         /// Returns true when any of directions, remark, quantity, quantity qualifier or days supply
-        /// differs from the stored record. Despite the local's name, true means a change.
+        /// differs from the stored record.
         /// </summary>
         public bool IsNewPrescriptionNeeded(Guid medRecNo, string medDirections, string medRemark, string medQty,
             string medQtyQualifier, short? medDaysSupply)
@@ -700,7 +698,7 @@ namespace telsaTo.MedicationLibrary
             _conn = new EntityConnectionHelper();
             try
             {
-                bool IsSameMed = false;
+                bool isChanged = false;
                 talriraEhr_Medication CurrentMed = _conn._context.talriraEhr_Medication.Where(c => c.RecNo == medRecNo).FirstOrDefault();
                 if (CurrentMed != null)
                 {
@@ -711,17 +709,17 @@ namespace telsaTo.MedicationLibrary
                     // The string fields compare case-insensitively in the current culture. A null
                     // Directions, Qty or QtyQualifier on the stored record throws, and the catch
                     // then returns false.
-                    IsSameMed = !(
+                    isChanged = !(
                             (CurrentMed.Directions.Equals(medDirections, StringComparison.CurrentCultureIgnoreCase) &&
                             CurrentMed.Remark.Equals(medRemark, StringComparison.CurrentCultureIgnoreCase) &&
                             CurrentMed.Qty.Equals(medQty, StringComparison.CurrentCultureIgnoreCase) &&
                             CurrentMed.QtyQualifier.Equals(medQtyQualifier, StringComparison.CurrentCultureIgnoreCase)
-                            && ((int?)(CurrentMed.DaysSupply) == (int?)(medDaysSupply))) == true
+                            && (CurrentMed.DaysSupply == medDaysSupply)) == true
                         );
                 }
 
                 // A missing record returns false, the same as an unchanged one.
-                return IsSameMed;
+                return isChanged;
             }
             catch
             {
