@@ -23,13 +23,11 @@ namespace telsaTo {
             _cqmConn = null;
             _cqmConn = new EpcsCQMEntities(ConnStr.EFConnectionString(_metaData));
 
-            talriraEhr_Snomed  _item = null;
             try
             {
                 // DateOfVisit is compared exactly, time part included.
-                _item = _cqmConn.talriraEhr_Snomed.Where(c => c.PatId == patId && c.DateOfVisit == dateOfVisit   
+                return _cqmConn.talriraEhr_Snomed.Where(c => c.PatId == patId && c.DateOfVisit == dateOfVisit   
                                                       && c.SnomedCode == snomedCode).FirstOrDefault();
-                return _item;
             }
             catch
             {
@@ -50,11 +48,9 @@ namespace telsaTo {
             _cqmConn = null;
             _cqmConn = new EpcsCQMEntities(ConnStr.EFConnectionString(_metaData));
 
-            List<talriraEhr_Results> _list = null;
             try
             {
-                _list = _cqmConn.talriraEhr_Results.Where(c => c.MasterRecNo == masterRecNo).ToList();
-                return _list;
+                return _cqmConn.talriraEhr_Results.Where(c => c.MasterRecNo == masterRecNo).ToList();
             }
             catch
             {

@@ -20,14 +20,12 @@ namespace telsaTo.Helpers
 
         public static Binding CreateOneWayBinding(this INotifyPropertyChanged bindingSource, string propertyPath, IValueConverter converter)
         {
-            Binding binding = new Binding
+            return new Binding
             {
                 Source = bindingSource,
                 Path = new PropertyPath(propertyPath),
                 Converter = converter
             };
-
-            return binding;
         }
 
         /// <summary>

@@ -69,12 +69,11 @@ namespace telsaTo.MedicationLibrary
                 // A medication is active if it has a databank id or an NDC, is not deleted, and
                 // either has no stop date, stops today or later, or starts today or later with a
                 // stop date after its start.
-                var tobeSuppressedMeds = _conn._context.talriraEhr_Medication
+                return _conn._context.talriraEhr_Medication
                     .Where(c => c.PatId == patId &&
                         (c.DataBankMedId.HasValue == true || string.IsNullOrEmpty(c.NDC) == false) &&
                         (c.IsDeleted.HasValue == false || c.IsDeleted == false) &&
                         (c.StopDate.HasValue == false || c.StopDate >= today || (c.StartDate.HasValue && c.StartDate >= today && c.StopDate > c.StartDate))).ToArray();
-                return tobeSuppressedMeds;
             }
             catch
             {
