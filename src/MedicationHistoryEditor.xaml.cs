@@ -166,7 +166,7 @@ namespace telsaTo
             // for a blank box, leave the box empty.
             if (med.DEAScheduleClass.HasValue)
             {
-                if (IsDeaNumber(med.DEAScheduleClass.Value))
+                if (IsDeaScheduleClass(med.DEAScheduleClass.Value))
                 { 
                     this.txtDEAClass.Text = med.DEAScheduleClass.ToString();
                 }
@@ -465,11 +465,11 @@ namespace telsaTo
         }
 
         //returns true if the value is a DEA schedule class from 2 to 5
-        private bool IsDeaNumber(short DeaNumber)
+        private bool IsDeaScheduleClass(short scheduleClass)
         {
              bool returnValue = false;
 
-            if( DeaNumber >= 2 && DeaNumber <= 5)
+            if( scheduleClass >= 2 && scheduleClass <= 5)
                 returnValue = true;
             else
                 returnValue = false;

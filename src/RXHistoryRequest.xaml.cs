@@ -19,11 +19,11 @@ namespace telsaTo
 
             try
             {
-                System.Data.SqlClient.SqlCommand command_insert = new System.Data.SqlClient.SqlCommand(sqlString, sql_connection);
-                command_insert.Parameters.Add("@PatId", System.Data.SqlDbType.VarChar, 25).Value = _patId;
-                command_insert.Parameters.Add("@LastHistRequestDate", System.Data.SqlDbType.DateTime).Value = talriraSys.Sys.getDateTime().ToShortDateString();
+                System.Data.SqlClient.SqlCommand updateCommand = new System.Data.SqlClient.SqlCommand(sqlString, sql_connection);
+                updateCommand.Parameters.Add("@PatId", System.Data.SqlDbType.VarChar, 25).Value = _patId;
+                updateCommand.Parameters.Add("@LastHistRequestDate", System.Data.SqlDbType.DateTime).Value = talriraSys.Sys.getDateTime().ToShortDateString();
                 sql_connection.Open();
-                command_insert.ExecuteNonQuery();
+                updateCommand.ExecuteNonQuery();
                 sql_connection.Close();
                 return true;
             }
@@ -41,15 +41,15 @@ namespace telsaTo
 
             try
             {
-                System.Data.SqlClient.SqlCommand command_insert = new System.Data.SqlClient.SqlCommand(sqlString, sql_connection);
-                command_insert.Parameters.Add("@PatId", System.Data.SqlDbType.VarChar, 25).Value = _patId;
-                command_insert.Parameters.Add("@LastHistRequestDate", System.Data.SqlDbType.DateTime).Value = talriraSys.Sys.getDateTime().ToShortDateString();
-                command_insert.CommandTimeout = 0;
+                System.Data.SqlClient.SqlCommand selectCommand = new System.Data.SqlClient.SqlCommand(sqlString, sql_connection);
+                selectCommand.Parameters.Add("@PatId", System.Data.SqlDbType.VarChar, 25).Value = _patId;
+                selectCommand.Parameters.Add("@LastHistRequestDate", System.Data.SqlDbType.DateTime).Value = talriraSys.Sys.getDateTime().ToShortDateString();
+                selectCommand.CommandTimeout = 0;
                 sql_connection.Open();
 
-                System.Data.SqlClient.SqlDataAdapter sqlDA = new System.Data.SqlClient.SqlDataAdapter(command_insert);
+                System.Data.SqlClient.SqlDataAdapter sqlDA = new System.Data.SqlClient.SqlDataAdapter(selectCommand);
                 System.Data.DataSet ds = new System.Data.DataSet();
-                sqlDA.SelectCommand = command_insert;
+                sqlDA.SelectCommand = selectCommand;
                 sqlDA.Fill(ds, "Pat");
                 sql_connection.Dispose();
 
@@ -245,15 +245,15 @@ namespace telsaTo
                     string rxOpResult = e.Result.ToString();
                     if (!String.IsNullOrEmpty(rxOpResult))
                     {
-                        string strKey1 = "There're total of ";
-                        if (rxOpResult.Contains(strKey1))
+                        string totalPrefix = "There're total of ";
+                        if (rxOpResult.Contains(totalPrefix))
                         {
-                            string key1Content = rxOpResult.Replace(strKey1, "");
-                            key1Content = key1Content.Substring(0, key1Content.IndexOf(" ") + 1);
-                            key1Content = key1Content.Trim();
-                            int iKey1;
-                            bool isNum = int.TryParse(key1Content, out iKey1);
-                            if (iKey1 > 0)
+                            string countText = rxOpResult.Replace(totalPrefix, "");
+                            countText = countText.Substring(0, countText.IndexOf(" ") + 1);
+                            countText = countText.Trim();
+                            int totalCount;
+                            bool isNum = int.TryParse(countText, out totalCount);
+                            if (totalCount > 0)
                             {
                                 if (_dateOfVisit.HasValue)
                                 {
@@ -307,8 +307,7 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
-                var talriraPatient = _conn._context.talriraPats.Where(o => o.PatId == patId).FirstOrDefault();
-                return talriraPatient;
+                return _conn._context.talriraPats.Where(o => o.PatId == patId).FirstOrDefault();
             }
             catch (Exception ex)
             {
@@ -328,8 +327,7 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
-                bool? consent = _conn._context.talriraNpps.Where(o => o.PatId == patId).Select(o => o.RetrieveMedHist).FirstOrDefault();
-                return consent;
+                return _conn._context.talriraNpps.Where(o => o.PatId == patId).Select(o => o.RetrieveMedHist).FirstOrDefault();
             }
             catch (Exception ex)
             {
