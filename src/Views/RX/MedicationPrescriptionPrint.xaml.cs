@@ -398,13 +398,13 @@ namespace telsaTo.Views.RX
         /// leading ", " is removed to give "Peanuts, Latex". No rows gives an empty string, which
         /// the caller turns into "No known allergies."
         /// </summary>
-        public string GetPatientAllergiesDescription(string _patId)
+        public string GetPatientAllergiesDescription(string patId)
         {
             string allergies = string.Empty;
-            talriraEhr_Allergy[] resolvedAllergies = _conn._context.talriraEhr_Allergy.Where(c => c.PatId == _patId && c.IsResolved != true).ToArray();
-            if (resolvedAllergies != null)
+            talriraEhr_Allergy[] unresolvedAllergies = _conn._context.talriraEhr_Allergy.Where(c => c.PatId == patId && c.IsResolved != true).ToArray();
+            if (unresolvedAllergies != null)
             {
-                foreach (talriraEhr_Allergy all in resolvedAllergies)
+                foreach (talriraEhr_Allergy all in unresolvedAllergies)
                 {
                     allergies += ", " + all.AllergyDescription;
                 }
@@ -419,11 +419,11 @@ namespace telsaTo.Views.RX
         /// The patient's PrmInsId is joined to a patient-insurance RecNo. A link whose InsName is
         /// "NONE" is treated the same as having no insurance.
         /// </summary>
-        public talriraPatIn GetPatientPrimaryInsurance(string _patId)
+        public talriraPatIn GetPatientPrimaryInsurance(string patId)
         {
             var query = from pat in _conn._context.talriraPats
                         join patIns in _conn._context.talriraPatIns on pat.PrmInsId equals patIns.RecNo
-                        where pat.PatId == _patId select patIns;
+                        where pat.PatId == patId select patIns;
             talriraPatIn primary = query.FirstOrDefault();
             if(primary == null || primary.InsName == "NONE")
                 return null;
@@ -467,8 +467,7 @@ namespace telsaTo.Views.RX
             WpfRxServiceClient rxClient = new WpfRxServiceClient();
             var pharmacyLib = rxClient.GetPharmacyByNCPDPID(_ncpdpId);
             EntityConverter entCon = new EntityConverter();
-            talriraPharmacy returnedPharmacy = entCon.LibPharmacyToModelPharmacy(pharmacyLib);
-            return returnedPharmacy;
+            return entCon.LibPharmacyToModelPharmacy(pharmacyLib);
         }
 
 

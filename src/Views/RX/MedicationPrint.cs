@@ -85,9 +85,9 @@ namespace telsaTo.Views.RX
                     // These defaults change the tracked entities in memory only; nothing here
                     // saves the context.
                     if (med.FillDate == null)
-                        med.FillDate = (DateTime?)talriraSys.Sys.getDate();
+                        med.FillDate = talriraSys.Sys.getDate();
                     if (med.StartDate == null)
-                        med.StartDate = (DateTime?)talriraSys.Sys.getDate();
+                        med.StartDate = talriraSys.Sys.getDate();
                 }
                 // The name must match the dataset name in the report definition.
                 rptViewer.LocalReport.DataSources.Add(new ReportDataSource("talriraEhr_Medication", pActiveMedData));
@@ -173,12 +173,12 @@ namespace telsaTo.Views.RX
         /// <summary>
         /// Returns unresolved allergies joined with ", ", or an empty string when there are none.
         /// </summary>
-        public string GetPatientAllergiesDescription(string _patId)
+        public string GetPatientAllergiesDescription(string patId)
         {
             string patientAllergies = string.Empty;
             // Treats a null IsResolved as unresolved, so only rows explicitly marked true are left
             // out.
-            var patAl = _conn._context.talriraEhr_Allergy.Where(c => c.PatId == _patId && c.IsResolved != true).ToArray();
+            var patAl = _conn._context.talriraEhr_Allergy.Where(c => c.PatId == patId && c.IsResolved != true).ToArray();
             if (patAl != null)
             {
                 foreach (var al in patAl)
@@ -229,23 +229,22 @@ namespace telsaTo.Views.RX
         /// Follows the patient's primary-insurance key to the policy row; returns null when there
         /// is none or its insurer name is the literal "NONE".
         /// </summary>
-        public talriraPatIn GetPatientPrimaryInsurance(string _patId)
+        public talriraPatIn GetPatientPrimaryInsurance(string patId)
         {
 
-            talriraPatIn sp = (from pat in _conn._context.talriraPats
+            talriraPatIn primaryInsurance = (from pat in _conn._context.talriraPats
                            join patIns in _conn._context.talriraPatIns on pat.PrmInsId equals patIns.RecNo
-                           where pat.PatId == _patId
+                           where pat.PatId == patId
                            select patIns).FirstOrDefault();
-            if (sp == null || sp.InsName == "NONE")
+            if (primaryInsurance == null || primaryInsurance.InsName == "NONE")
                 return null;
-            return sp;
+            return primaryInsurance;
 
         }
 
         public talriraIn GetInsurance(Guid insId)
         {
-            talriraIn sp = _conn._context.talriraIns.Where(ins => ins.RecNo == insId).FirstOrDefault();
-            return sp;
+            return _conn._context.talriraIns.Where(ins => ins.RecNo == insId).FirstOrDefault();
         }
 
         /// <summary>
@@ -255,12 +254,11 @@ namespace telsaTo.Views.RX
         /// </summary>
         public IEnumerable<talriraEhr_Medication> GetPatientActiveMedications(string patId)
         {
-            IEnumerable<talriraEhr_Medication> patientMeds = _conn._context.talriraEhr_Medication.Where(c => c.PatId == patId &&
+            return _conn._context.talriraEhr_Medication.Where(c => c.PatId == patId &&
                                                             (c.IsDeleted == null || c.IsDeleted == false) && c.StopDate == null &&
                                                             (c.IsPharmacyRequest == null || c.IsPharmacyRequest == false ||
                                                             (c.PharmacyRequestType == "Refill" && c.PharmacyRequestResponseDateTime != null &&
                                                             (c.PharmacyRequestResponse.Contains("Approved") || c.PharmacyRequestResponse.Contains("Printed"))))).OrderByDescending(c => c.PersciptionDate);
-            return patientMeds;
 
         }
 
@@ -275,8 +273,8 @@ namespace telsaTo.Views.RX
                 if (string.IsNullOrEmpty(medQtyQualifier))
                     return medQtyQualifier;
                 // One service call per medication row, since this runs once for each row.
-                RXServiceReference.WpfRxServiceClient cc = new RXServiceReference.WpfRxServiceClient();
-                System.Collections.ObjectModel.ObservableCollection<RXServiceReference.talriraLookupItem> QtyQualifiers = cc.GetRXQtyQualifierLookupValues();
+                RXServiceReference.WpfRxServiceClient client = new RXServiceReference.WpfRxServiceClient();
+                System.Collections.ObjectModel.ObservableCollection<RXServiceReference.talriraLookupItem> QtyQualifiers = client.GetRXQtyQualifierLookupValues();
                 medQtyQualifier = Helpers.Helper.TryFindingQtyQualifierTextFromMedicationName(QtyQualifiers, medQtyQualifier) + " (" + medQtyQualifier + ")";
                 return medQtyQualifier;
             }
