@@ -270,7 +270,7 @@ namespace telsaTo
             _mouseClickManager.HandleClick(sender, e);
         }
         #region Data Access
-        public List<SimpleIcdCode> SearchIcds(string icdPrefix)
+        public List<SimpleIcdCode> SearchIcds(string searchText)
         {
             _conn = null;
             _conn = new EntityConnectionHelper();
@@ -280,7 +280,7 @@ namespace telsaTo
                 // only as a prefix, and caps the results at 50. Every row is marked as being in
                 // the local list.
                 return (from icd in _conn._context.talriraIcds
-                        where icd.IcdName.Contains(icdPrefix) || icd.IcdDesc.Contains(icdPrefix)
+                        where icd.IcdName.Contains(searchText) || icd.IcdDesc.Contains(searchText)
                         select new SimpleIcdCode { IcdDesc = icd.IcdDesc, IcdName = icd.IcdName, IsInLocalList=true })
                                                      .Take(50).ToList();
             }
@@ -347,19 +347,16 @@ namespace telsaTo
             _conn = new EntityConnectionHelper();
             try
             {
-                //#1
                 if (_conn._context.talriraIcds.Where(o => o.IcdName == icdName).FirstOrDefault() != null)
                 {
                     result.Message = "ICD code is already exists in database.";
                     return result;
                 }
-                //#2
                 if (_conn._context.talriraIcdDirs.Where(o => o.IcdName == icdName).FirstOrDefault() == null)
                 {
                     result.Message = "Invalid ICD code. ICD code is not found in the global list.";
                     return result;
                 }
-                //#3
                 var newIcd = talriraIcd.CreatexrxIcd(Guid.NewGuid(), icdName);
                 newIcd.IcdDesc = icdDesc;
                 newIcd.IcdClass = icdClass;
