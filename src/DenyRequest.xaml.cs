@@ -96,9 +96,8 @@ namespace telsaTo
                     if (_currentPharmacyRequest != null && _currentPharmacyRequest.RequestMedication != null
                         && _currentPharmacyRequest.RequestMedication.MedRecNo != null)
                     {
-                        // MedRecNo is nullable; the request is marked processed only when it has a
-                        // value, even if the follow-up editor was cancelled.
-                        rxHelper.UpdateEhrOrdersRefillsProcessed((Guid)_currentPharmacyRequest.RequestMedication.MedRecNo);
+                        // The request is marked processed even if the follow-up editor was cancelled.
+                        rxHelper.UpdateEhrOrdersRefillsProcessed(_currentPharmacyRequest.RequestMedication.MedRecNo);
                     }
                     // Used for completion checking
                     if (ProcessCompleted != null)

@@ -227,7 +227,7 @@ namespace telsaTo
                 {
                     // Dictionary Keys and Values enumerate in the same order, so the combo index
                     // picks the matching code.
-                    DeniedReasonCode selectedReasonCode = (DeniedReasonCode)_deniedReasons.Keys.ElementAt(this.cmbReason.SelectedIndex);
+                    DeniedReasonCode selectedReasonCode = _deniedReasons.Keys.ElementAt(this.cmbReason.SelectedIndex);
                     this.busyIndicator.IsBusy = true;
                     // Fallback user id when none was supplied.
                     if (string.IsNullOrEmpty(_userId))
