@@ -61,9 +61,9 @@ namespace telsaTo
         {
             edDrugDosage.ItemsSource = lookUpValues;
         }
-        void _rxService_GetAvailableDrugCategoriesCompleted(string[] availableDrugs)
+        void _rxService_GetAvailableDrugCategoriesCompleted(string[] drugCategories)
         {
-            this.edDrugCat.ItemsSource = availableDrugs;
+            this.edDrugCat.ItemsSource = drugCategories;
         }
         #endregion
         #region Button handlers

@@ -94,8 +94,8 @@ namespace telsaTo
             if (!string.IsNullOrEmpty(presXml))
             {
                 string drugDescription = ExtractXmlTag(presXml, "DrugDescription");
-                string directions = ExtractXmlTag(presXml, "Note");
-                string directions1 = ExtractXmlTag(presXml, "Directions");
+                string note = ExtractXmlTag(presXml, "Note");
+                string directions = ExtractXmlTag(presXml, "Directions");
 
                 string productCode = ExtractXmlTag(presXml, "ProductCode");
 
