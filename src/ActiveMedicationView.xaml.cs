@@ -82,7 +82,7 @@ namespace telsaTo
                 MessageBox.Show(e.Error.Message);
             else
             {
-                if ((object)OnActiveMedicationStopped != null)
+                if (OnActiveMedicationStopped != null)
                     OnActiveMedicationStopped(this, null);
             }
         }

@@ -71,8 +71,7 @@ namespace telsaTo
         {
             // A prescriber id must be known before a prescription can start; without one the login
             // path runs instead.
-            bool hasUser = !string.IsNullOrEmpty(_dctId);
-            if (!hasUser)
+            if (string.IsNullOrEmpty(_dctId))
             {
                 LoginPrescriber();
             }

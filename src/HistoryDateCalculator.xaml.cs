@@ -105,7 +105,7 @@ namespace telsaTo
             {
                 // Example: "10" pressed on day 15 of a month gives day 5 of that month as a short
                 // date string.
-                HistoryDateResult = _date.AddDays(-Convert.ToInt16(_ago)).ToShortDateString().ToString();
+                HistoryDateResult = _date.AddDays(-Convert.ToInt16(_ago)).ToShortDateString();
                 TriggerOnFinished();
             }
         }
@@ -120,7 +120,7 @@ namespace telsaTo
             {
                 // A week counts as 7 days, so "3" steps back 21 days.
                 HistoryDateResult =
-                    _date.AddDays(-Convert.ToInt16(_ago) * 7).ToShortDateString().ToString();
+                    _date.AddDays(-Convert.ToInt16(_ago) * 7).ToShortDateString();
 
                 TriggerOnFinished();
             }

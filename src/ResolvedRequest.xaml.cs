@@ -89,8 +89,7 @@ namespace telsaTo
 
         private void rxService_ResolvedPharmacyRequestCompleted(string result)
         {
-            string returnMessage = result;
-            if (string.IsNullOrEmpty(returnMessage))
+            if (string.IsNullOrEmpty(result))
                 MessageBox.Show("ResolvedPharmacyRequestCompleted: ", "Marking request resolved error", MessageBoxButton.OK);
             else
                 MessageBox.Show("ResolvedPharmacyRequestCompleted: ", "Marking request resolved Success", MessageBoxButton.OK);
