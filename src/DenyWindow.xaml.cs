@@ -25,11 +25,11 @@ namespace telsaTo
         void ucDenyRequest_ProcessCompleted(object sender, EventArgs e)
         {
             // The window closes only when the control reports a started denial; otherwise it stays
-            // open for corrections.
+            // open for corrections. A true DialogResult tells the request list to reload.
             if (ucDenyRequest.ProcessSuccess)
             {
                 ucDenyRequest.Reset();
-                this.Close();
+                DialogResult = true;
             }
         }
 

@@ -585,10 +585,9 @@ namespace telsaTo
                     DateTime sixMonthsAgo = talriraSys.Sys.getDateTime().AddMonths(-6);
                     int myRefillNo = 0;
 
-                    // A null or empty NoRefills counts as 0. int.Parse throws FormatException on
-                    // text that is not an integer.
+                    // A null or empty NoRefills, or text that is not an integer, counts as 0.
                     if (!string.IsNullOrEmpty(contSelected.RequestMedication.NoRefills))
-                        myRefillNo = int.Parse(contSelected.RequestMedication.NoRefills);
+                        int.TryParse(contSelected.RequestMedication.NoRefills, out myRefillNo);
 
                     // PrescriptionDate must have a value, because .Value on an empty nullable
                     // throws. The comparison is strict, so a date exactly six months back is
@@ -766,9 +765,8 @@ namespace telsaTo
             DenyWindow win = sender as DenyWindow;
             if (win.DialogResult == true)
             {
+                LoadData("");
             }
-
-            LoadData("");
         }
 
         private void ApproveWindow_Closed(object sender, EventArgs e)
@@ -922,13 +920,12 @@ namespace telsaTo
 
         /// <summary>
         /// SelectionChanged is a bubbling routed event, so selection changes inside the tab content
-        /// also arrive here with tabMain as sender. While the previous-medications tab is selected,
-        /// each one triggers another load.
+        /// also arrive here with tabMain as sender. Only a change of tabMain's own tab loads.
         /// </summary>
         private void tabMain_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             TabControl tabControl = sender as TabControl;
-            if (tabControl.SelectedItem == tabPatPreviousMeds)
+            if (e.OriginalSource == tabControl && tabControl.SelectedItem == tabPatPreviousMeds)
                 BindPatPreviousPrescriptions();
         }
 

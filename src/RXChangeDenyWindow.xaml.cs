@@ -23,15 +23,15 @@ namespace telsaTo
 
         #region UI Events
         /// <summary>
-        /// Closes only after a successful process. On failure the window stays open and unreset, so
-        /// the user can try again.
+        /// Closes with a true DialogResult only after a successful process. On failure the window
+        /// stays open and unreset, so the user can try again.
         /// </summary>
         private void ucRXChangeDenyRequest_ProcessCompleted(object sender, EventArgs e)
         {
             if (ucRXChangeDenyRequest.ProcessSuccess)
             {
                 ucRXChangeDenyRequest.Reset();
-                this.Close();
+                this.DialogResult = true;
             }
         }
 
