@@ -224,17 +224,19 @@ namespace telsaTo
             bw2.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(bw2_RunWorkerCompleted);
             bw2.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw2_RunWorkerCompleted);
 
-            //Run the worker if not busy
+            //Run the worker if not busy; a busy one loads this reference when it completes
             if (!bw2.IsBusy)
             {
-                bw2.RunWorkerAsync(argument: null);
+                bw2.RunWorkerAsync(argument: parentMedRecNo);
             }
         }
         void bw2_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Both calls use _parentRefMedRecNo, which is set before the worker starts.
-            _pharReqContainer = rxHelper.GetRXChangePharmacyRequests(_delphiDctId, _patId, _parentRefMedRecNo);
-            _cooS = rxHelper.GetRXChangeRequestCOOs(_parentRefMedRecNo);
+            // Both calls use the reference the worker was started with, which is also its result.
+            Guid parentMedRecNo = (Guid)e.Argument;
+            _pharReqContainer = rxHelper.GetRXChangePharmacyRequests(_delphiDctId, _patId, parentMedRecNo);
+            _cooS = rxHelper.GetRXChangeRequestCOOs(parentMedRecNo);
+            e.Result = parentMedRecNo;
         }
 
         void bw2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -250,6 +252,12 @@ namespace telsaTo
             else if (e.Error != null)
             {
                 MessageBox.Show("Error while loading RXChange.");
+                return;
+            }
+            else if ((Guid)e.Result != _parentRefMedRecNo)
+            {
+                // Another reference was selected while this one loaded.
+                LoadData2(_parentRefMedRecNo);
                 return;
             }
 
@@ -675,8 +683,8 @@ namespace telsaTo
                     {
                         PrintPrescription(true);
                     }
-                    // The deny window is modal, and its Closed handler reloads on any close.
-                    // Approval reloads only when the dialog returns true.
+                    // The deny window is modal. Like approval, its Closed handler reloads only
+                    // when the dialog returns true.
                     dw.ShowDialog();
 
                 }//end of rxchange
@@ -742,7 +750,11 @@ namespace telsaTo
 
         private void RXChangeDenyWindow_Closed(object sender, EventArgs e)
         {
-            LoadData(string.Empty);
+            RXChangeDenyWindow win = sender as RXChangeDenyWindow;
+            if (win.DialogResult == true)
+            {
+                LoadData(string.Empty);
+            }
         }
 
         private void RXChangeApproveWindow_Closed(object sender, EventArgs e)
@@ -893,7 +905,8 @@ namespace telsaTo
         {
             var tab = sender as TabControl;
 
-            if (tab.SelectedItem == tabPatPreviousMeds) //Patient matched meds
+            // Selection changes inside the tab content bubble up here too; only tabMain's own count.
+            if (e.OriginalSource == tab && tab.SelectedItem == tabPatPreviousMeds) //Patient matched meds
                 BindPatPreviousPrescriptions();
         }
 
