@@ -528,7 +528,7 @@ namespace telsaTo
     }
 
 
-    public bool UpdateEhrPnTransitionOfCare_Denom(DateTime dateOfVisit, bool isReceived)
+    public bool UpdateEhrPnTransitionOfCare_Denom(string patId, DateTime dateOfVisit, bool isReceived)
     {
       _conn = null;
       _conn = new EntityConnectionHelper();
@@ -536,9 +536,9 @@ namespace telsaTo
       bool result = false;
       try
       {
-        // The note is picked by visit date alone, so with several notes on the same date only the
-        // first found is changed. False when none matches or on error.
-        talriraEhr_pn patientnote = _conn._context.talriraEhr_pn.Where(c => c.DateOfVisit == dateOfVisit).FirstOrDefault();
+        // The note is picked by patient and visit date, so with several notes of the patient on
+        // the same date only the first found is changed. False when none matches or on error.
+        talriraEhr_pn patientnote = _conn._context.talriraEhr_pn.Where(c => c.PatId == patId && c.DateOfVisit == dateOfVisit).FirstOrDefault();
 
         if (patientnote != null)
         {
@@ -556,7 +556,7 @@ namespace telsaTo
 
     }
 
-    public bool UpdateEhrPnTransitionOfCare_Num(DateTime dateOfVisit, bool isPerformed)
+    public bool UpdateEhrPnTransitionOfCare_Num(string patId, DateTime dateOfVisit, bool isPerformed)
     {
       _conn = null;
       _conn = new EntityConnectionHelper();
@@ -564,7 +564,7 @@ namespace telsaTo
       bool result = false;
       try
       {
-        talriraEhr_pn patientnote = _conn._context.talriraEhr_pn.Where(c => c.DateOfVisit == dateOfVisit).FirstOrDefault();
+        talriraEhr_pn patientnote = _conn._context.talriraEhr_pn.Where(c => c.PatId == patId && c.DateOfVisit == dateOfVisit).FirstOrDefault();
 
         if (patientnote != null)
         {
@@ -582,7 +582,7 @@ namespace telsaTo
 
     }
 
-    public bool GetEhrPnTransitionOfCare_Denom(DateTime dateOfVisit)
+    public bool GetEhrPnTransitionOfCare_Denom(string patId, DateTime dateOfVisit)
     {
       _conn = null;
       _conn = new EntityConnectionHelper();
@@ -593,7 +593,7 @@ namespace telsaTo
       {
         // A missing note or a null value both read as false.
         results = (from c in _conn._context.talriraEhr_pn
-                   where c.DateOfVisit == dateOfVisit
+                   where c.PatId == patId && c.DateOfVisit == dateOfVisit
                    select c.Transition_received).FirstOrDefault();
 
         if (results.HasValue)

@@ -159,7 +159,7 @@ namespace telsaTo
                 {
                     // The visit's Transition of Care numerator is set only for a new entry with a
                     // known visit date.
-                    rxHelper.UpdateEhrPnTransitionOfCare_Num(this._dateOfVisit.Value, true);
+                    rxHelper.UpdateEhrPnTransitionOfCare_Num(this._patId, this._dateOfVisit.Value, true);
                 }
                 _isAddingNewHistory = false;
                 _queryUnfilteredMedHistoryList.Add(presContainer);
@@ -185,11 +185,11 @@ namespace telsaTo
                 radioCurrentMedDocCancel.IsChecked = true;
                 busyIndicatorGettingHistory.IsBusy = true;
                 // RunWorkerAsync throws InvalidOperationException while the worker is busy. When a
-                // load is already running, no second one starts, and the running load keeps the
-                // patient id it read when it began.
+                // load is already running, no second one starts here; the running load keeps the
+                // patient id it began with and, on completion, loads again for this patient.
                 if (!bw.IsBusy)
                 {
-                    bw.RunWorkerAsync();
+                    bw.RunWorkerAsync(patId);
                 }
                 if (DateOfVisit.HasValue)
                 {
@@ -212,7 +212,7 @@ namespace telsaTo
                     {
                         radioCurrentMedDocCancel.IsChecked = true;
                     }
-                    bool toc_denom = rxHelper.GetEhrPnTransitionOfCare_Denom(this.DateOfVisit.Value);
+                    bool toc_denom = rxHelper.GetEhrPnTransitionOfCare_Denom(patId, this.DateOfVisit.Value);
                     // The handlers are detached while the stored Transition of Care value is
                     // loaded into the checkbox. Otherwise setting IsChecked would fire Checked or
                     // Unchecked, write the same value back through
@@ -235,16 +235,23 @@ namespace telsaTo
         {
             // The BackgroundWorker was created on the UI thread, so this handler runs there and
             // may bind the grid. The list passed is whatever DoWork stored, or null when DoWork
-            // threw.
+            // threw. Lists of a patient no longer selected are not shown.
+            if (e.Error == null && (string)e.Result != _patId)
+            {
+                bw.RunWorkerAsync(_patId);
+                return;
+            }
             _rxService_SearchPrescriptionsByPatientIdCompleted(e.Error == null ? _queryUnfilteredMedHistoryList : null);
         }
         void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Runs on the worker thread, so it must not touch any control. It reads _patId at the
-            // moment the work starts and replaces both list references instead of filling them in
-            // place.
-            _queryUnfilteredMedHistoryList = rxHelper.SearchPrescriptionsByPatientId(_patId).ToList();
-            _queryRefilDeniedMedHistoryList = rxHelper.SearchRefillDeniedByPatientId(_patId).ToList();
+            // Runs on the worker thread, so it must not touch any control. It loads the patient id
+            // it was started with, which is also its result, and replaces both list references
+            // instead of filling them in place.
+            string patId = (string)e.Argument;
+            _queryUnfilteredMedHistoryList = rxHelper.SearchPrescriptionsByPatientId(patId).ToList();
+            _queryRefilDeniedMedHistoryList = rxHelper.SearchRefillDeniedByPatientId(patId).ToList();
+            e.Result = patId;
         }
         void _rxService_GetPharmacyRequestsByPrescriptionCompleted(PharmacyRequestMinimum[] pharReqMin)
         {
@@ -295,7 +302,7 @@ namespace telsaTo
                         // and the grid is bound again when the load completes.
                         if (!bw.IsBusy && _queryRefilDeniedMedHistoryList == null)
                         {
-                            bw.RunWorkerAsync();
+                            bw.RunWorkerAsync(_patId);
                         }
                     }
                 }
@@ -335,7 +342,7 @@ namespace telsaTo
                         txtStatusMessage.Text = string.Empty;
                         if (!bw.IsBusy && _queryRefilDeniedMedHistoryList == null)
                         {
-                            bw.RunWorkerAsync();
+                            bw.RunWorkerAsync(_patId);
                         }
                     }
                 }
@@ -509,7 +516,7 @@ namespace telsaTo
             busyIndicatorGettingHistory.BusyContent = string.Format("Retrieving prescription history for patient {0}. Please wait...", _patId);
             if (!bw.IsBusy)
             {
-                bw.RunWorkerAsync();
+                bw.RunWorkerAsync(_patId);
             }
             // The other-transactions tab is shown only for a patient search. Pharmacy and date
             // searches hide it.
@@ -930,7 +937,7 @@ namespace telsaTo
                             // unchanged.
                             if (DeleteManuallyEnteredMedication(prescriptionContainer.Medication.RecNo))
                             {
-                                if (this._dateOfVisit.HasValue) this.rxHelper.UpdateEhrPnTransitionOfCare_Num(this._dateOfVisit.Value, true);
+                                if (this._dateOfVisit.HasValue) this.rxHelper.UpdateEhrPnTransitionOfCare_Num(this._patId, this._dateOfVisit.Value, true);
                                 this.RefreshCurrentMedicationHistoryList();
                                 MessageBox.Show("Selected Medication Deleted", "Deleted", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                             }
@@ -949,12 +956,10 @@ namespace telsaTo
         {
             try
             {
-                if (!this._dateOfVisit.HasValue) 
+                DateTime? stopDate = this._dateOfVisit;
+                if (!stopDate.HasValue) 
                 {
-                    // This assigns the field, not a local. After the first Stop without a visit
-                    // date, the Transition of Care and CQM code also sees today as the visit date,
-                    // and the HasValue check below is then always true.
-                    this._dateOfVisit = DateTime.Today;
+                    stopDate = DateTime.Today;
                 }
                 if (gridPrescriptions.SelectedItem != null)
                 {
@@ -965,11 +970,11 @@ namespace telsaTo
                         {
                                 if (MessageBox.Show("Are you sure you want to set a stop date for this medication?", "Set stop date?.", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                                 {
-                                    if (this._dateOfVisit.HasValue) this.rxHelper.UpdateEhrPnTransitionOfCare_Num(this._dateOfVisit.Value, true);
+                                    if (this._dateOfVisit.HasValue) this.rxHelper.UpdateEhrPnTransitionOfCare_Num(this._patId, this._dateOfVisit.Value, true);
                                     // The stop date is the visit date, or DateTime.Today with no
                                     // time part. Once the current time is past midnight that date
                                     // falls under Inactive.
-                                    prescriptionContainer.Medication.StopDate = _dateOfVisit;
+                                    prescriptionContainer.Medication.StopDate = stopDate;
                                     this.rxHelper.UpdatePrescriptedMedication(prescriptionContainer.Medication, _userId);
                                     this.RefreshCurrentMedicationHistoryList();                              
                                             
@@ -991,7 +996,7 @@ namespace telsaTo
                 // Without a visit date the checkbox changes nothing stored.
                 if (this._dateOfVisit.HasValue)
                 {
-                    if (this.rxHelper.UpdateEhrPnTransitionOfCare_Denom(this._dateOfVisit.Value, true)) 
+                    if (this.rxHelper.UpdateEhrPnTransitionOfCare_Denom(this._patId, this._dateOfVisit.Value, true)) 
                         MessageBox.Show("Set denominator for Transition of Care as true.", "Done.", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
             }
@@ -1006,7 +1011,7 @@ namespace telsaTo
             {
                 if (this._dateOfVisit.HasValue)
                 {
-                    if (this.rxHelper.UpdateEhrPnTransitionOfCare_Denom(this._dateOfVisit.Value, false)) 
+                    if (this.rxHelper.UpdateEhrPnTransitionOfCare_Denom(this._patId, this._dateOfVisit.Value, false)) 
                         MessageBox.Show("Set denominator for Transition of Care as false.", "Done.", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
             }

@@ -194,7 +194,6 @@ namespace telsaTo
                         busyIndicator.IsBusy = true;
                         _rxService.SendRxHistoryRequestAsync(_patId, _dctId, _userId, _companyId, true);
                         txtLastOpMessage.Text = "Please wait while we try to send the medication history...  ";
-                        saveLastHistRequestDate();
                     }
                 }
                 else
@@ -242,6 +241,8 @@ namespace telsaTo
                 }
                 else
                 {
+                    // Only a request that went through counts as today's one request.
+                    saveLastHistRequestDate();
                     string rxOpResult = e.Result.ToString();
                     if (!String.IsNullOrEmpty(rxOpResult))
                     {
@@ -259,8 +260,8 @@ namespace telsaTo
                                 {
                                     LocalRxHelper lRxHelper = new LocalRxHelper();
 
-                                    if (lRxHelper.UpdateEhrPnTransitionOfCare_Denom(_dateOfVisit.Value, true))
-                                        lRxHelper.UpdateEhrPnTransitionOfCare_Num(_dateOfVisit.Value, true);
+                                    if (lRxHelper.UpdateEhrPnTransitionOfCare_Denom(_patId, _dateOfVisit.Value, true))
+                                        lRxHelper.UpdateEhrPnTransitionOfCare_Num(_patId, _dateOfVisit.Value, true);
                                 }
                             }
                         }
