@@ -201,10 +201,11 @@ namespace telsaTo
 
                     if (value.Refill != null)
                     {
+                        // PRN is stored with Refill false too, so it keeps its own radio.
                         if (value.Refill.Value)
                             radioRefill.IsChecked = true;
                         else
-                            radioNone.IsChecked = false;
+                            radioNone.IsChecked = value.PRN != true;
                     }
 
                     if (!string.IsNullOrEmpty(value.NoRefills))
@@ -1432,7 +1433,10 @@ namespace telsaTo
                     // The entity's class is not changed here.
                     if ((SelectedMedication.DEAScheduleClass == null || SelectedMedication.DEAScheduleClass == 1) && drug != null)
                     {
-                        txtDEAClass.Content = ConvertDEAClassString(Convert.ToInt16(drug.DEA));
+                        // A blank or non-numeric DEA value shows as not classified.
+                        short deaClass;
+                        short.TryParse(drug.DEA, out deaClass);
+                        txtDEAClass.Content = ConvertDEAClassString(deaClass);
                     }
 
                     if ((talriraPt.Pat.Addr_State(_patId) == "MI" || talriraPt.Pat.Addr_State(_patId) == "SC") && (SelectedMedication.MdName.ToUpper().Contains("GABAPENTIN") || SelectedMedication.MdName.ToUpper().Contains("NEURONTIN") || SelectedMedication.MdName.ToUpper().Contains("GRALISE")))
@@ -1723,6 +1727,7 @@ namespace telsaTo
                     // handler, and the RxNorm code for the preselected NDC.
                     if (cmbNDCCode.SelectedValue != null)
                     {
+                        if (_rxServClient == null) SetupDataLookups();
                         _rxServClient.VerifyDrugDEAClassificationAsync(cmbNDCCode.SelectedValue as string);
                         _rxServClient.GetRxNormFromNDCAsync(cmbNDCCode.SelectedValue as string);
                     }
@@ -2190,12 +2195,16 @@ namespace telsaTo
 
         private void cmbNDCCode_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
+            // A cleared selection adds no item, so there is no NDC to search for.
+            if (e.AddedItems.Count == 0)
+                return;
             List<string> l = new List<string>();
             l = e.AddedItems[0] as List<string>;
             string ndc = e.AddedItems[0].ToString();
 
+            _rxServClient.SearchMedicationNDCCompleted -= new EventHandler<SearchMedicationNDCCompletedEventArgs>(_rxServClient_SearchMedicationNDCCompleted);
             _rxServClient.SearchMedicationNDCCompleted += new EventHandler<SearchMedicationNDCCompletedEventArgs>(_rxServClient_SearchMedicationNDCCompleted);
-            _rxServClient.SearchMedicationNamesAsync(ndc, true, true, _formularyEnabled, PatId, _dctId, _userId, _companyId);
+            _rxServClient.SearchMedicationNDCAsync(ndc, true, true, _formularyEnabled, PatId, _dctId, _userId, _companyId);
         }
 
         private void edDirections_TextChanged(object sender, TextChangedEventArgs e)

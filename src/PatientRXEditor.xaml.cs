@@ -337,11 +337,17 @@ namespace telsaTo
 
         /// <summary>
         /// Joins Addr, Addr2, City, State and Zip into Addr as "Addr Addr2, City, State Zip". The
-        /// change stays in memory, because the context is dropped without saving.
+        /// change stays in memory, because the context is dropped without saving. Without a local
+        /// patient record the panel is left empty.
         /// </summary>
         private void LoadPatientInfo(string patId)
         {
             talriraPat patInstance = GetPatientData(patId);
+            if (patInstance == null)
+            {
+                panelPatientInfo.DataContext = null;
+                return;
+            }
 
             string patAddress = patInstance.Addr;
 
